@@ -1,0 +1,463 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using System.Drawing;
+using System.Xml;
+using MadMilkman.Ini;
+
+namespace MireLia
+{
+    // INI Convert to XML
+
+
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Lists every subfolder of Source\Themes holding a Theme.ini and every subfolder of
+        /// GameConfigs holding a GameConfig.ini, then writes the counts into DebugLog beside each
+        /// list.
+        /// </summary>
+        private void ButBrowse_Click(object sender, EventArgs e)
+        {
+            using (OpenFileDialog openFileDialog1 = new OpenFileDialog())
+            {
+                openFileDialog1.InitialDirectory = "c:\\";
+                openFileDialog1.Filter = "Program (*.exe)|*.exe";
+                openFileDialog1.FilterIndex = 1;
+                openFileDialog1.RestoreDirectory = true;
+
+                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    TextMELMERENLocation.Text = openFileDialog1.FileName;
+                    // The launcher's folder is stored here and becomes the root for both scans, so
+                    // the folder of any chosen .exe is accepted.
+                    Variables.GamePortalPath = Path.GetDirectoryName(openFileDialog1.FileName);
+                    // Both lists are cleared first so that browsing twice never shows folders from
+                    // the earlier choice.
+                    ThemeList.Items.Clear();
+                    GameList.Items.Clear();
+                    if(!Directory.Exists(Variables.GamePortalPath + "\\Source\\Themes"))
+                    {                       
+                        DebugLog.Text = "Did you Delete/Rename the Themes folder?\n\n It should be placed here:\n " + Variables.GamePortalPath + "\\Source\\Themes";
+                    }
+                    else
+                    {
+                        foreach (var directory in Directory.GetDirectories(Variables.GamePortalPath + "\\Source\\Themes"))
+                        {
+                            if (File.Exists(directory + "\\Theme.ini"))
+                            {                                
+                                // Taking the directory of "folder\Theme.ini" and then its file
+                                // name yields the subfolder's own name, e.g.
+                                // "Themes\Dark\Theme.ini" gives "Dark".
+                                ThemeList.Items.Add(Path.GetFileName(Path.GetDirectoryName(directory + "\\Theme.ini")));
+                            }
+                        }
+                        // Plain assignment drops the startup text; the game count below is
+                        // appended with +=, so the theme line must be written first.
+                        DebugLog.Text = "\n\n\n  <-- Amount of 'Theme.ini' files to be converted to XML: " + ThemeList.Items.Count.ToString();
+                        ButConvert.Text = "Convert";
+                        ButConvert.ForeColor = Color.White;
+                    }
+                    if (!Directory.Exists(Variables.GamePortalPath + "\\GameConfigs"))
+                    {
+                        // The run of blank lines pushes this message down so it sits next to the
+                        // GameConfig list rather than the theme list.
+                        DebugLog.Text += "\n\n\n\n\n\n\n\n\n\n\n\nDid you Delete/Rename the GameConfigs folder?\n\n It should be placed here:\n " + Variables.GamePortalPath + "\\GameConfigs";
+                    }
+                    else
+                    {
+                        foreach (var directory in Directory.GetDirectories(Variables.GamePortalPath + "\\GameConfigs"))
+                        {
+                            if (File.Exists(directory + "\\GameConfig.ini"))
+                            {
+                                GameList.Items.Add(Path.GetFileName(Path.GetDirectoryName(directory + "\\GameConfig.ini")));
+                            }
+                        }
+                        DebugLog.Text += "\n\n\n\n\n\n\n\n\n\n\n\n  <-- Amount of 'GameConfig.ini' files to be converted to XML: " + GameList.Items.Count.ToString();
+                        ButConvert.Text = "Convert";
+                        ButConvert.ForeColor = Color.White;
+                    }
+                    // When neither folder yields an INI file, the whole log is replaced by one
+                    // notice, including any missing-folder message written above.
+                    if (ThemeList.Items.Count == 0 && GameList.Items.Count == 0)
+                    {
+                        DebugLog.Text = "\n\n\n\n    No INI Config files found...\n\n\n\n\n  Note: MELMEREN Version 1.2 and newer do not use INI files anymore";
+                        ButConvert.ForeColor = Color.MidnightBlue;
+                        ButConvert.Text = "Whut?";
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Converts each Theme.ini and GameConfig.ini to an XML file with the same base name in the
+        /// same folder, counting each file as it goes.
+        /// </summary>
+        private void ButConvert_Click(object sender, EventArgs e)
+        {
+            // The path is only set by a successful browse, so this branch needs a prior pick; the
+            // check assumes Variables.GamePortalPath starts out as "".
+            if (Variables.GamePortalPath != "")
+            {
+                // The path is read back from the text box, so text typed there after browsing
+                // decides which folder gets converted.
+                Variables.GamePortalPath = Path.GetDirectoryName(TextMELMERENLocation.Text);
+                if (!Directory.Exists(Variables.GamePortalPath + "\\Source\\Themes"))
+                {                    
+                    DebugLog.Text = "Did you Delete/Rename the Themes folder?\n\n It should be placed here:\n " + Variables.GamePortalPath + "\\Source\\Themes";
+                    ButConvert.Text = "Fail";
+                    ButConvert.ForeColor = Color.Red;
+                }
+                else
+                {                    
+                    DebugLog.Text = "     Theme.ini's converted (out of: " + ThemeList.Items.Count.ToString() + ")";
+                    // The counter is reset on every click, so pressing Convert again reports only
+                    // that run.
+                    Variables.ThemesConverted = 0;
+                    // The folder is scanned again instead of reading ThemeList, so themes added
+                    // since browsing are converted too and the count can exceed the "out of"
+                    // figure.
+                    foreach (var directory in Directory.GetDirectories(Variables.GamePortalPath + "\\Source\\Themes"))
+                    {                        
+                        // A new IniFile per folder keeps one file's sections from mixing into the
+                        // next one's.
+                        var iniFile = new IniFile(new IniOptions()); // Instance of IniFile
+                        if (!Directory.Exists(directory))
+                        {
+                            DebugLog.Text = "Folder not found: " + directory;
+                        }
+                        else if (File.Exists(directory + "\\Theme.ini"))
+                        {                            
+                            try
+                            {
+                                iniFile.Load(directory + "\\Theme.ini"); // Load info from the file
+                                // Keys are matched by name only, whatever section they are in; if
+                                // a name shows up twice, the last value read wins.
+                                foreach (IniSection section in iniFile.Sections)
+                                {
+                                    foreach (IniKey key in section.Keys)
+                                    {
+                                        // Key names are compared with case; unknown keys are
+                                        // skipped.
+                                        switch (key.Name)
+                                        {
+                                            case "ThemeMainBackColor":
+                                                // The values live in shared static fields that are
+                                                // never cleared between files, so a key absent from
+                                                // this file keeps the value from the previous theme
+                                                // in the output.
+                                                Variables.ThemeMainBackColor = key.Value;
+                                                break;
+                                            case "ThemeGameListBackColor":
+                                                Variables.ThemeGameListBackColor = key.Value;
+                                                break;
+                                            case "ThemeGameListFontColor":
+                                                Variables.ThemeGameListFontColor = key.Value;
+                                                break;
+                                            case "ThemeGameListFont":
+                                                Variables.ThemeGameListFont = key.Value;
+                                                break;
+                                            case "ThemeControlsBackColor":
+                                                Variables.ThemeControlsBackColor = key.Value;
+                                                break;
+                                            case "ThemeControlsFontColor":
+                                                Variables.ThemeControlsFontColor = key.Value;
+                                                break;
+                                            case "ThemeControlsFont":
+                                                Variables.ThemeControlsFont = key.Value;
+                                                break;
+                                            case "ThemeTipsBackColor":
+                                                Variables.ThemeTipsBackColor = key.Value;
+                                                break;
+                                            case "ThemeTipsFontColor":
+                                                Variables.ThemeTipsFontColor = key.Value;
+                                                break;
+                                            case "ThemeTipsFont":
+                                                Variables.ThemeTipsFont = key.Value;
+                                                break;
+                                            case "ThemeHighScoreBackColor":
+                                                Variables.ThemeHighScoreBackColor = key.Value;
+                                                break;
+                                            case "ThemeHighScoreFontColor":
+                                                Variables.ThemeHighScoreFontColor = key.Value;
+                                                break;
+                                            case "ThemeHighScoreFont":
+                                                Variables.ThemeHighScoreFont = key.Value;
+                                                break;
+                                            case "ThemeCheatBackColor":
+                                                Variables.ThemeCheatBackColor = key.Value;
+                                                break;
+                                            case "ThemeCheatFontColor":
+                                                Variables.ThemeCheatFontColor = key.Value;
+                                                break;
+                                            case "ThemeCheatFont":
+                                                Variables.ThemeCheatFont = key.Value;
+                                                break;
+                                        }
+                                    }
+                                }
+                            }
+                            catch (Exception ex)
+                            {
+                                // A failed load replaces the whole log text, but the XML is still
+                                // written below from whatever values the fields hold.
+                                DebugLog.Text = "Error: " + ex.Message;
+                            }
+                            
+                            // The string ThemeSaveFile returns is discarded; a failed save still
+                            // counts as converted.
+                            Functions.ThemeSaveFile(directory + "\\Theme.xml");
+                            Variables.ThemesConverted += 1;
+
+                            // Lines are numbered by the running count, e.g. "3: Dark" for the
+                            // third theme written.
+                            DebugLog.Text += "\n" + Variables.ThemesConverted + ": " + Path.GetFileName(Path.GetDirectoryName(directory + "\\Theme.ini"));                            
+                        }
+                        
+                    }
+                }
+                if (!Directory.Exists(Variables.GamePortalPath + "\\GameConfigs"))
+                {
+                    DebugLog.Text += "\n\n\nDid you Delete/Rename the GameConfigs folder?\n\n It should be placed here:\n " + Variables.GamePortalPath + "\\GameConfigs";                   
+                }
+                else
+                {                    
+                    DebugLog.Text += "\n\n\n     GameConfig.ini's converted (out of: " + GameList.Items.Count.ToString() + ")";
+                    Variables.GamesConfigsConverted = 0;
+                    // The game configs go through the same steps as the themes: scan the folder
+                    // again, load each file, match keys by name across all sections, and keep
+                    // values between files.
+                    foreach (var directory in Directory.GetDirectories(Variables.GamePortalPath + "\\GameConfigs"))
+                    {
+                        var iniFile = new IniFile(new IniOptions()); // Instance of IniFile
+                        if (!Directory.Exists(directory))
+                        {
+                            // This overwrites the whole log, theme results included.
+                            DebugLog.Text = "Folder not found: " + directory;
+                        }
+                        else if (File.Exists(directory + "\\GameConfig.ini"))
+                        {                            
+                            try
+                            {
+                                iniFile.Load(directory + "\\GameConfig.ini");
+                                foreach (IniSection section in iniFile.Sections)
+                                {
+                                    foreach (IniKey key in section.Keys)
+                                    {
+                                        switch (key.Name)
+                                        {
+                                            case "Platform":
+                                                Variables.Platform = key.Value;
+                                                break;
+                                            case "GameName":
+                                                Variables.GameName = key.Value;
+                                                break;
+                                            case "ExeFile":
+                                                Variables.ExeFile = key.Value;
+                                                break;
+                                            case "Arguments":
+                                                Variables.Arguments = key.Value;
+                                                break;
+                                            case "Control1":
+                                                Variables.Control1 = key.Value;
+                                                break;
+                                            case "Control2":
+                                                Variables.Control2 = key.Value;
+                                                break;
+                                            case "Control3":
+                                                Variables.Control3 = key.Value;
+                                                break;
+                                            case "Control4":
+                                                Variables.Control4 = key.Value;
+                                                break;
+                                        }
+                                    }
+                                }
+                            }
+                            catch (Exception ex)
+                            {
+                                DebugLog.Text = "Error: " + ex.Message;
+                            }
+                            
+                            Functions.GameConfigSave(directory + "\\GameConfig.xml");
+                            Variables.GamesConfigsConverted += 1;
+
+                            // Shows the GameName value rather than the folder name, so a file
+                            // without that key repeats the previous game's name.
+                            DebugLog.Text += "\n" + Variables.GamesConfigsConverted + ": " + Variables.GameName;                                                                                   
+                        }
+                    }
+                }
+                // Both counters are checked together; one that was skipped this run because its
+                // folder is missing keeps its value from an earlier click.
+                if(Variables.GamesConfigsConverted == 0 && Variables.ThemesConverted == 0)
+                {
+                    DebugLog.Text = "\n\n\n\n    No Configs converted...\n\n    Doesn't look like you have any INI files left\n\n\n\n\n  Note: MELMEREN Version 1.2 and newer do not use INI files anymore";
+                    ButConvert.ForeColor = Color.MidnightBlue;
+                    ButConvert.Text = "Whut?";
+                }
+                else
+                {
+                    ButConvert.ForeColor = Color.ForestGreen;
+                    ButConvert.Text = "Done!";
+                }
+            }
+            else
+            {                
+                DebugLog.Text = "\n\n\n\n    You forgot to 'Browse for PririTo.exe'";
+                ButConvert.Text = "Fail";
+                ButConvert.ForeColor = Color.Red;
+            }         
+        }       
+
+        private void HelpButton_Click(object sender, EventArgs e)
+        {
+            Help help = new Help();
+            help.Show();
+        }
+    }
+
+    /// <summary>
+    /// Static helpers that write the converted values from Variables out as XML.
+    /// </summary>
+    class Functions
+    {
+        public class XMLConfigData
+        {
+            public string GamePlatform { get; set; }
+            public string GameName { get; set; }
+            public string ExeFile { get; set; }
+            public string Arguments { get; set; }
+        }
+
+        /// <summary>
+        /// Writes one GameConfig root element holding the eight values in a fixed order and
+        /// overwrites any file at that path. It never throws; the result comes back as a message
+        /// string.
+        /// </summary>
+        public static string GameConfigSave(string SaveFileOutput)
+        {
+            try
+            {
+                // The object made here is thrown away at once and has no effect on the output.
+                new XMLConfigData();
+                XmlDocument xmlDoc = new XmlDocument();
+                XmlElement GameElement = xmlDoc.CreateElement("GameConfig");
+
+                XmlElement nameElement1 = xmlDoc.CreateElement("GameName");
+                // A null field leaves the element empty instead of leaving it out, so all eight
+                // elements always appear.
+                nameElement1.InnerText = Variables.GameName;
+                GameElement.AppendChild(nameElement1);
+                XmlElement nameElement2 = xmlDoc.CreateElement("Platform");
+                nameElement2.InnerText = Variables.Platform;
+                GameElement.AppendChild(nameElement2);
+                XmlElement nameElement3 = xmlDoc.CreateElement("ExeFile");
+                nameElement3.InnerText = Variables.ExeFile;
+                GameElement.AppendChild(nameElement3);
+                XmlElement nameElement4 = xmlDoc.CreateElement("Arguments");
+                nameElement4.InnerText = Variables.Arguments;
+                GameElement.AppendChild(nameElement4);
+                XmlElement nameElement5 = xmlDoc.CreateElement("Control1");
+                nameElement5.InnerText = Variables.Control1;
+                GameElement.AppendChild(nameElement5);
+                XmlElement nameElement6 = xmlDoc.CreateElement("Control2");
+                nameElement6.InnerText = Variables.Control2;
+                GameElement.AppendChild(nameElement6);
+                XmlElement nameElement7 = xmlDoc.CreateElement("Control3");
+                nameElement7.InnerText = Variables.Control3;
+                GameElement.AppendChild(nameElement7);
+                XmlElement nameElement8 = xmlDoc.CreateElement("Control4");
+                nameElement8.InnerText = Variables.Control4;
+                GameElement.AppendChild(nameElement8);
+                // The root element is added only after its children are filled, because an
+                // XmlDocument accepts just one root.
+                xmlDoc.AppendChild(GameElement);
+                xmlDoc.Save(SaveFileOutput);                
+
+                return "XML file saved successfully.";
+            }
+            catch (Exception ex)
+            {
+                return "Error saving file! (Error: " + ex.Message + ")";
+            }
+        }
+
+        /// <summary>
+        /// Same steps as GameConfigSave for the sixteen theme fields under a Theme root, in the
+        /// same order the INI keys are matched.
+        /// </summary>
+        public static string ThemeSaveFile(string SaveFileOutput)
+        {
+            try
+            {
+                new XMLConfigData();
+                XmlDocument xmlDoc = new XmlDocument();
+                XmlElement GameElement = xmlDoc.CreateElement("Theme");
+
+                XmlElement nameElement1 = xmlDoc.CreateElement("ThemeMainBackColor");
+                nameElement1.InnerText = Variables.ThemeMainBackColor;
+                GameElement.AppendChild(nameElement1);
+                XmlElement nameElement2 = xmlDoc.CreateElement("ThemeGameListBackColor");
+                nameElement2.InnerText = Variables.ThemeGameListBackColor;
+                GameElement.AppendChild(nameElement2);
+                XmlElement nameElement3 = xmlDoc.CreateElement("ThemeGameListFontColor");
+                nameElement3.InnerText = Variables.ThemeGameListFontColor;
+                GameElement.AppendChild(nameElement3);
+                XmlElement nameElement4 = xmlDoc.CreateElement("ThemeGameListFont");
+                nameElement4.InnerText = Variables.ThemeGameListFont;
+                GameElement.AppendChild(nameElement4);
+                XmlElement nameElement5 = xmlDoc.CreateElement("ThemeControlsBackColor");
+                nameElement5.InnerText = Variables.ThemeControlsBackColor;
+                GameElement.AppendChild(nameElement5);
+                XmlElement nameElement6 = xmlDoc.CreateElement("ThemeControlsFontColor");
+                nameElement6.InnerText = Variables.ThemeControlsFontColor;
+                GameElement.AppendChild(nameElement6);
+                XmlElement nameElement7 = xmlDoc.CreateElement("ThemeControlsFont");
+                nameElement7.InnerText = Variables.ThemeControlsFont;
+                GameElement.AppendChild(nameElement7);
+                XmlElement nameElement8 = xmlDoc.CreateElement("ThemeTipsBackColor");
+                nameElement8.InnerText = Variables.ThemeTipsBackColor;
+                GameElement.AppendChild(nameElement8);
+                XmlElement nameElement9 = xmlDoc.CreateElement("ThemeTipsFontColor");
+                nameElement9.InnerText = Variables.ThemeTipsFontColor;
+                GameElement.AppendChild(nameElement9);
+                XmlElement nameElement10 = xmlDoc.CreateElement("ThemeTipsFont");
+                nameElement10.InnerText = Variables.ThemeTipsFont;
+                GameElement.AppendChild(nameElement10);
+                XmlElement nameElement11 = xmlDoc.CreateElement("ThemeHighScoreBackColor");
+                nameElement11.InnerText = Variables.ThemeHighScoreBackColor;
+                GameElement.AppendChild(nameElement11);
+                XmlElement nameElement12 = xmlDoc.CreateElement("ThemeHighScoreFontColor");
+                nameElement12.InnerText = Variables.ThemeHighScoreFontColor;
+                GameElement.AppendChild(nameElement12);
+                XmlElement nameElement13 = xmlDoc.CreateElement("ThemeHighScoreFont");
+                nameElement13.InnerText = Variables.ThemeHighScoreFont;
+                GameElement.AppendChild(nameElement13);
+                XmlElement nameElement14 = xmlDoc.CreateElement("ThemeCheatBackColor");
+                nameElement14.InnerText = Variables.ThemeCheatBackColor;
+                GameElement.AppendChild(nameElement14);
+                XmlElement nameElement15 = xmlDoc.CreateElement("ThemeCheatFontColor");
+                nameElement15.InnerText = Variables.ThemeCheatFontColor;
+                GameElement.AppendChild(nameElement15);
+                XmlElement nameElement16 = xmlDoc.CreateElement("ThemeCheatFont");
+                nameElement16.InnerText = Variables.ThemeCheatFont;
+                GameElement.AppendChild(nameElement16);
+
+                xmlDoc.AppendChild(GameElement);
+                xmlDoc.Save(SaveFileOutput);                
+
+                return "XML file saved successfully.";
+            }
+            catch (Exception ex)
+            {
+                return "Error saving file! (Error: " + ex.Message + ")";
+            }
+        }
+    }
+}
