@@ -111,7 +111,7 @@ namespace Programs.Tests
         /// </summary>
         public static void Recorder(string path)
         {
-            File.WriteAllText(path, "#!/bin/sh\necho \"$@\" > " + Recorders + "/started.tmp && mv " + Recorders + "/started.tmp " + Recorders + "/started\n");
+            File.WriteAllText(path, "#!/bin/sh\nprintf '%s\\n' \"$*\" > " + Recorders + "/started.tmp && mv " + Recorders + "/started.tmp " + Recorders + "/started\n");
             System.Diagnostics.Process.Start("chmod", "+x \"" + path + "\"").WaitForExit();
         }
 

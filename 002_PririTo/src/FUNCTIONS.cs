@@ -214,6 +214,7 @@ namespace PririTo
                     Variables.RemovePlatform = node.SelectSingleNode("Platform").InnerText.ToUpper();
                     Variables.RemoveGameName = node.SelectSingleNode("GameName").InnerText;
                     Variables.RemoveExeFile = node.SelectSingleNode("ExeFile").InnerText;
+                    Variables.RemoveArguments = node.SelectSingleNode("Arguments").InnerText;
 
                     // Each alias group folds short or alternate spellings into one name, for
                     // example "C64" or "COMMODORE64" becomes "COMMODORE 64". The checks run in
@@ -256,7 +257,7 @@ namespace PririTo
                     { Variables.RemovePlatform = "NINTENDO 64"; }
                     if (Variables.RemovePlatform == "OUT-N64" || Variables.RemovePlatform == "OUT-NINTENDO64" || Variables.RemovePlatform == "OUT-NINTENDO 64" ||
                         Variables.RemovePlatform == "OUTSIDE-N64" || Variables.RemovePlatform == "OUTSIDE-NINTENDO64" || Variables.RemovePlatform == "OUTSIDE-NINTENDO 64")
-                    { Variables.RemovePlatform = "OUTSIDE-NINDENTO 64"; }
+                    { Variables.RemovePlatform = "OUTSIDE-NINTENDO 64"; }
 
                     if (Variables.RemovePlatform == "SEGA GENESIS" || Variables.RemovePlatform == "GENESIS")
                     { Variables.RemovePlatform = "SEGA GENESIS"; }
@@ -343,7 +344,7 @@ namespace PririTo
                     { Variables.Platform = "NINTENDO 64"; }
                     if (Variables.Platform == "OUT-N64" || Variables.Platform == "OUT-NINTENDO64" || Variables.Platform == "OUT-NINTENDO 64" ||
                         Variables.Platform == "OUTSIDE-N64" || Variables.Platform == "OUTSIDE-NINTENDO64" || Variables.Platform == "OUTSIDE-NINTENDO 64")
-                    { Variables.Platform = "OUTSIDE-NINDENTO 64"; }
+                    { Variables.Platform = "OUTSIDE-NINTENDO 64"; }
 
                     if (Variables.Platform == "SEGA GENESIS" || Variables.Platform == "GENESIS")
                     { Variables.Platform = "SEGA GENESIS"; }
@@ -781,7 +782,7 @@ namespace PririTo
 
                 if (Directory.Exists(FolderPath))
                 { 
-                    Process.Start("explorer.exe", FolderPath);
+                    Process.Start("explorer.exe", "\"" + FolderPath + "\"");
                     return "Done";
                 }
                 else

@@ -213,7 +213,7 @@ namespace PririTo
 						RemovePlatformPic.Image = PririTo.Properties.Resources.PlatformN64;
 						RemoveGameTextInfo.Text = RemoveGameTextInfo.Text + "\n- File: Games\\" + Variables.RemovePlatform + "\\Games\\" + Variables.RemoveExeFile;
 					}
-					else if (Variables.RemovePlatform == "OUTSIDE-NINDENTO 64")
+					else if (Variables.RemovePlatform == "OUTSIDE-NINTENDO 64")
 					{
 						// Platform Logo
 						RemovePlatformPic.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -245,12 +245,12 @@ namespace PririTo
 						RemovePlatformPic.SizeMode = PictureBoxSizeMode.StretchImage;
 						RemovePlatformPic.Image = PririTo.Properties.Resources.PlatformSEGADreamcast;
 					}
-					else if (Variables.RemovePlatform == "WIN")
+					else if (Variables.RemovePlatform == "WINDOWS")
 					{
 						// Platform Logo
 						RemovePlatformPic.SizeMode = PictureBoxSizeMode.StretchImage;
 						RemovePlatformPic.Image = PririTo.Properties.Resources.PlatformWIN;
-						RemoveGameTextInfo.Text = RemoveGameTextInfo.Text + "\n- Folder: Games\\" + Variables.RemovePlatform + "\\" + Variables.RemoveGameConfigFolder;
+						RemoveGameTextInfo.Text = RemoveGameTextInfo.Text + "\n- Folder: Games\\WIN\\" + Variables.RemoveGameConfigFolder;
 					}
 					else if (Variables.RemovePlatform == "OUTSIDE-WINDOWS")
 					{
@@ -457,14 +457,14 @@ namespace PririTo
 								RemoveGameTextInfo.Text = RemoveGameTextInfo.Text + "\n\nNo Sega Dreamcast Game file to delete (" + Variables.RemoveExeFile + ")";
 							}//end of if loop for file exists (sega dreamcast file)
 						}
-						else if (Variables.RemovePlatform == "WIN")
+						else if (Variables.RemovePlatform == "WINDOWS")
 						{
 							//DELETE "Game Folder"
-							if (Directory.Exists(Variables.GamePortalPath + @"\Games\" + Variables.RemovePlatform + @"\" + Variables.RemoveGameConfigFolder))
+							if (Directory.Exists(Variables.GamePortalPath + @"\Games\WIN\" + Variables.RemoveGameConfigFolder))
 							{
 								// The WIN folder sits directly under Games\WIN, with no Games
 								// subfolder, matching the path listed when the game was selected.
-								Directory.Delete(Variables.GamePortalPath + @"\Games\" + Variables.RemovePlatform + @"\" + Variables.RemoveGameConfigFolder, true);
+								Directory.Delete(Variables.GamePortalPath + @"\Games\WIN\" + Variables.RemoveGameConfigFolder, true);
 								RemoveGameTextInfo.Text = RemoveGameTextInfo.Text + "\n\nWIN Game folder deleted: " + Variables.RemoveGameConfigFolder;
 							}
 							else
@@ -489,22 +489,22 @@ namespace PririTo
 							Variables.RemovePlatform == "OUT-DOS" ||
 							Variables.RemovePlatform == "OUTSIDE-DOS" ||
 							
-							Variables.Platform == "OUT-N64" ||
-							Variables.Platform == "OUT-NINTENDO64" ||
-							Variables.Platform == "OUT-NINTENDO 64" ||
-							Variables.Platform == "OUTSIDE-N64" ||
-							Variables.Platform == "OUTSIDE-NINTENDO64" ||
-							Variables.Platform == "OUTSIDE-NINTENDO 64" ||
+							Variables.RemovePlatform == "OUT-N64" ||
+							Variables.RemovePlatform == "OUT-NINTENDO64" ||
+							Variables.RemovePlatform == "OUT-NINTENDO 64" ||
+							Variables.RemovePlatform == "OUTSIDE-N64" ||
+							Variables.RemovePlatform == "OUTSIDE-NINTENDO64" ||
+							Variables.RemovePlatform == "OUTSIDE-NINTENDO 64" ||
 							
-							Variables.Platform == "OUT-SEGA GENESIS" ||
-							Variables.Platform == "OUT-GENESIS" ||
-							Variables.Platform == "OUTSIDE-SEGA GENESIS" ||
-							Variables.Platform == "OUTSIDE-GENESIS" ||
+							Variables.RemovePlatform == "OUT-SEGA GENESIS" ||
+							Variables.RemovePlatform == "OUT-GENESIS" ||
+							Variables.RemovePlatform == "OUTSIDE-SEGA GENESIS" ||
+							Variables.RemovePlatform == "OUTSIDE-GENESIS" ||
 							
-							Variables.Platform == "OUT-SEGA DREAMCAST" ||
-							Variables.Platform == "OUT-DREAMCAST" ||
-							Variables.Platform == "OUTSIDE-SEGA DREAMCAST" ||
-							Variables.Platform == "OUTSIDE-DREAMCAST" ||
+							Variables.RemovePlatform == "OUT-SEGA DREAMCAST" ||
+							Variables.RemovePlatform == "OUT-DREAMCAST" ||
+							Variables.RemovePlatform == "OUTSIDE-SEGA DREAMCAST" ||
+							Variables.RemovePlatform == "OUTSIDE-DREAMCAST" ||
 							
 							Variables.RemovePlatform == "OUT-WIN"|| 
 							Variables.RemovePlatform == "OUT-WINDOWS" || 

@@ -1,0 +1,461 @@
+namespace PririTo
+{
+    partial class GameLauncher
+    {
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Required method for Designer support - do not modify
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GameLauncher));
+            this.GameLauncherOutlineR = new System.Windows.Forms.PictureBox();
+            this.GameLauncherOutlineB = new System.Windows.Forms.PictureBox();
+            this.GameLauncherOutlineT = new System.Windows.Forms.PictureBox();
+            this.GameLauncherOutlineL = new System.Windows.Forms.PictureBox();
+            this.GameListThemeChange = new System.Windows.Forms.ListBox();
+            this.MELMERENGamePicChange = new System.Windows.Forms.PictureBox();
+            this.Control1Pic = new System.Windows.Forms.PictureBox();
+            this.Control2Pic = new System.Windows.Forms.PictureBox();
+            this.Control3Pic = new System.Windows.Forms.PictureBox();
+            this.Control4Pic = new System.Windows.Forms.PictureBox();
+            this.ControlsTextboxThemeChange = new System.Windows.Forms.RichTextBox();
+            this.TipsBoxThemeChange = new System.Windows.Forms.RichTextBox();
+            this.HighScoreBox = new System.Windows.Forms.RichTextBox();
+            this.CheatsBox = new System.Windows.Forms.RichTextBox();
+            this.PlayButton = new System.Windows.Forms.Button();
+            this.SaveButton = new System.Windows.Forms.Button();
+            this.StatusLabel = new System.Windows.Forms.Label();
+            this.ButtonGameRemove = new System.Windows.Forms.Button();
+            this.ButtonConfig = new System.Windows.Forms.Button();
+            this.ButtonHelp = new System.Windows.Forms.Button();
+            this.ButtonReadMe = new System.Windows.Forms.Button();
+            this.ButtonChangeLog = new System.Windows.Forms.Button();
+            this.ButtonHowTo = new System.Windows.Forms.Button();
+            this.ButtonQuit = new System.Windows.Forms.Button();
+            ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineR)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineB)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineT)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineL)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MELMERENGamePicChange)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Control1Pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Control2Pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Control3Pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Control4Pic)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // GameLauncherOutlineR
+            // 
+            this.GameLauncherOutlineR.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Right)));
+            this.GameLauncherOutlineR.BackColor = System.Drawing.Color.White;
+            this.GameLauncherOutlineR.Location = new System.Drawing.Point(962, 0);
+            this.GameLauncherOutlineR.Name = "GameLauncherOutlineR";
+            this.GameLauncherOutlineR.Size = new System.Drawing.Size(3, 650);
+            this.GameLauncherOutlineR.TabIndex = 0;
+            this.GameLauncherOutlineR.TabStop = false;
+            // 
+            // GameLauncherOutlineB
+            // 
+            this.GameLauncherOutlineB.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.GameLauncherOutlineB.BackColor = System.Drawing.Color.White;
+            this.GameLauncherOutlineB.Location = new System.Drawing.Point(0, 642);
+            this.GameLauncherOutlineB.Name = "GameLauncherOutlineB";
+            this.GameLauncherOutlineB.Size = new System.Drawing.Size(965, 3);
+            this.GameLauncherOutlineB.TabIndex = 1;
+            this.GameLauncherOutlineB.TabStop = false;
+            // 
+            // GameLauncherOutlineT
+            // 
+            this.GameLauncherOutlineT.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.GameLauncherOutlineT.BackColor = System.Drawing.Color.White;
+            this.GameLauncherOutlineT.Location = new System.Drawing.Point(0, 0);
+            this.GameLauncherOutlineT.Name = "GameLauncherOutlineT";
+            this.GameLauncherOutlineT.Size = new System.Drawing.Size(965, 3);
+            this.GameLauncherOutlineT.TabIndex = 2;
+            this.GameLauncherOutlineT.TabStop = false;
+            // 
+            // GameLauncherOutlineL
+            // 
+            this.GameLauncherOutlineL.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
+            this.GameLauncherOutlineL.BackColor = System.Drawing.Color.White;
+            this.GameLauncherOutlineL.Location = new System.Drawing.Point(0, 0);
+            this.GameLauncherOutlineL.Name = "GameLauncherOutlineL";
+            this.GameLauncherOutlineL.Size = new System.Drawing.Size(3, 650);
+            this.GameLauncherOutlineL.TabIndex = 3;
+            this.GameLauncherOutlineL.TabStop = false;
+            // 
+            // ButtonGameRemove
+            // 
+            this.ButtonGameRemove.BackColor = System.Drawing.Color.Black;
+            this.ButtonGameRemove.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.ButtonGameRemove.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.ButtonGameRemove.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonGameRemove.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonGameRemove.ForeColor = System.Drawing.Color.White;
+            this.ButtonGameRemove.Location = new System.Drawing.Point(7, 6);
+            this.ButtonGameRemove.Name = "ButtonGameRemove";
+            this.ButtonGameRemove.Size = new System.Drawing.Size(104, 26);
+            this.ButtonGameRemove.TabIndex = 4;
+            this.ButtonGameRemove.Text = "Remove Game";
+            this.ButtonGameRemove.UseVisualStyleBackColor = false;
+            this.ButtonGameRemove.Click += new System.EventHandler(this.ButtonGameRemove_Click);
+            // 
+            // ButtonConfig
+            // 
+            this.ButtonConfig.BackColor = System.Drawing.Color.Black;
+            this.ButtonConfig.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.ButtonConfig.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.ButtonConfig.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonConfig.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonConfig.ForeColor = System.Drawing.Color.White;
+            this.ButtonConfig.Location = new System.Drawing.Point(115, 6);
+            this.ButtonConfig.Name = "ButtonConfig";
+            this.ButtonConfig.Size = new System.Drawing.Size(104, 26);
+            this.ButtonConfig.TabIndex = 5;
+            this.ButtonConfig.Text = "Config";
+            this.ButtonConfig.UseVisualStyleBackColor = false;
+            this.ButtonConfig.Click += new System.EventHandler(this.ButtonConfig_Click);
+            // 
+            // ButtonHelp
+            // 
+            this.ButtonHelp.BackColor = System.Drawing.Color.Black;
+            this.ButtonHelp.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.ButtonHelp.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.ButtonHelp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonHelp.ForeColor = System.Drawing.Color.White;
+            this.ButtonHelp.Location = new System.Drawing.Point(223, 6);
+            this.ButtonHelp.Name = "ButtonHelp";
+            this.ButtonHelp.Size = new System.Drawing.Size(104, 26);
+            this.ButtonHelp.TabIndex = 6;
+            this.ButtonHelp.Text = "Help";
+            this.ButtonHelp.UseVisualStyleBackColor = false;
+            this.ButtonHelp.Click += new System.EventHandler(this.ButtonHelp_Click);
+            // 
+            // ButtonReadMe
+            // 
+            this.ButtonReadMe.BackColor = System.Drawing.Color.Black;
+            this.ButtonReadMe.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.ButtonReadMe.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.ButtonReadMe.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonReadMe.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonReadMe.ForeColor = System.Drawing.Color.White;
+            this.ButtonReadMe.Location = new System.Drawing.Point(331, 6);
+            this.ButtonReadMe.Name = "ButtonReadMe";
+            this.ButtonReadMe.Size = new System.Drawing.Size(104, 26);
+            this.ButtonReadMe.TabIndex = 7;
+            this.ButtonReadMe.Text = "ReadMe";
+            this.ButtonReadMe.UseVisualStyleBackColor = false;
+            this.ButtonReadMe.Click += new System.EventHandler(this.ButtonReadMe_Click);
+            // 
+            // ButtonChangeLog
+            // 
+            this.ButtonChangeLog.BackColor = System.Drawing.Color.Black;
+            this.ButtonChangeLog.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.ButtonChangeLog.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.ButtonChangeLog.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonChangeLog.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonChangeLog.ForeColor = System.Drawing.Color.White;
+            this.ButtonChangeLog.Location = new System.Drawing.Point(439, 6);
+            this.ButtonChangeLog.Name = "ButtonChangeLog";
+            this.ButtonChangeLog.Size = new System.Drawing.Size(104, 26);
+            this.ButtonChangeLog.TabIndex = 8;
+            this.ButtonChangeLog.Text = "ChangeLog";
+            this.ButtonChangeLog.UseVisualStyleBackColor = false;
+            this.ButtonChangeLog.Click += new System.EventHandler(this.ButtonChangeLog_Click);
+            // 
+            // ButtonHowTo
+            // 
+            this.ButtonHowTo.BackColor = System.Drawing.Color.Black;
+            this.ButtonHowTo.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.ButtonHowTo.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.ButtonHowTo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonHowTo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonHowTo.ForeColor = System.Drawing.Color.White;
+            this.ButtonHowTo.Location = new System.Drawing.Point(547, 6);
+            this.ButtonHowTo.Name = "ButtonHowTo";
+            this.ButtonHowTo.Size = new System.Drawing.Size(104, 26);
+            this.ButtonHowTo.TabIndex = 9;
+            this.ButtonHowTo.Text = "HowTo";
+            this.ButtonHowTo.UseVisualStyleBackColor = false;
+            this.ButtonHowTo.Click += new System.EventHandler(this.ButtonHowTo_Click);
+            // 
+            // ButtonQuit
+            // 
+            this.ButtonQuit.BackColor = System.Drawing.Color.Black;
+            this.ButtonQuit.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.ButtonQuit.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.ButtonQuit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonQuit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonQuit.ForeColor = System.Drawing.Color.White;
+            this.ButtonQuit.Location = new System.Drawing.Point(655, 6);
+            this.ButtonQuit.Name = "ButtonQuit";
+            this.ButtonQuit.Size = new System.Drawing.Size(104, 26);
+            this.ButtonQuit.TabIndex = 10;
+            this.ButtonQuit.Text = "Quit";
+            this.ButtonQuit.UseVisualStyleBackColor = false;
+            this.ButtonQuit.Click += new System.EventHandler(this.ButtonQuit_Click);
+            // 
+            // GameListThemeChange
+            // 
+            this.GameListThemeChange.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left)));
+            this.GameListThemeChange.BackColor = System.Drawing.Color.Black;
+            this.GameListThemeChange.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.GameListThemeChange.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.GameListThemeChange.ForeColor = System.Drawing.Color.White;
+            this.GameListThemeChange.FormattingEnabled = true;
+            this.GameListThemeChange.IntegralHeight = false;
+            this.GameListThemeChange.ItemHeight = 16;
+            this.GameListThemeChange.Location = new System.Drawing.Point(7, 38);
+            this.GameListThemeChange.Name = "GameListThemeChange";
+            this.GameListThemeChange.Size = new System.Drawing.Size(273, 600);
+            this.GameListThemeChange.TabIndex = 11;
+            this.GameListThemeChange.SelectedIndexChanged += new System.EventHandler(this.GameListThemeChange_SelectedIndexChanged);
+            // 
+            // MELMERENGamePicChange
+            // 
+            this.MELMERENGamePicChange.BackColor = System.Drawing.Color.Transparent;
+            this.MELMERENGamePicChange.Image = global::PririTo.Properties.Resources.PickaGame;
+            this.MELMERENGamePicChange.Location = new System.Drawing.Point(287, 38);
+            this.MELMERENGamePicChange.Name = "MELMERENGamePicChange";
+            this.MELMERENGamePicChange.Size = new System.Drawing.Size(400, 260);
+            this.MELMERENGamePicChange.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.MELMERENGamePicChange.TabIndex = 12;
+            this.MELMERENGamePicChange.TabStop = false;
+            // 
+            // Control1Pic
+            // 
+            this.Control1Pic.BackColor = System.Drawing.Color.Transparent;
+            this.Control1Pic.Image = global::PririTo.Properties.Resources.ControlNA;
+            this.Control1Pic.Location = new System.Drawing.Point(694, 38);
+            this.Control1Pic.Name = "Control1Pic";
+            this.Control1Pic.Size = new System.Drawing.Size(128, 84);
+            this.Control1Pic.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Control1Pic.TabIndex = 13;
+            this.Control1Pic.TabStop = false;
+            // 
+            // Control2Pic
+            // 
+            this.Control2Pic.BackColor = System.Drawing.Color.Transparent;
+            this.Control2Pic.Image = global::PririTo.Properties.Resources.ControlNA;
+            this.Control2Pic.Location = new System.Drawing.Point(830, 38);
+            this.Control2Pic.Name = "Control2Pic";
+            this.Control2Pic.Size = new System.Drawing.Size(128, 84);
+            this.Control2Pic.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Control2Pic.TabIndex = 14;
+            this.Control2Pic.TabStop = false;
+            // 
+            // Control3Pic
+            // 
+            this.Control3Pic.BackColor = System.Drawing.Color.Transparent;
+            this.Control3Pic.Image = global::PririTo.Properties.Resources.ControlNA;
+            this.Control3Pic.Location = new System.Drawing.Point(694, 126);
+            this.Control3Pic.Name = "Control3Pic";
+            this.Control3Pic.Size = new System.Drawing.Size(128, 84);
+            this.Control3Pic.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Control3Pic.TabIndex = 15;
+            this.Control3Pic.TabStop = false;
+            // 
+            // Control4Pic
+            // 
+            this.Control4Pic.BackColor = System.Drawing.Color.Transparent;
+            this.Control4Pic.Image = global::PririTo.Properties.Resources.ControlNA;
+            this.Control4Pic.Location = new System.Drawing.Point(830, 126);
+            this.Control4Pic.Name = "Control4Pic";
+            this.Control4Pic.Size = new System.Drawing.Size(128, 84);
+            this.Control4Pic.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.Control4Pic.TabIndex = 16;
+            this.Control4Pic.TabStop = false;
+            // 
+            // PlayButton
+            // 
+            this.PlayButton.BackColor = System.Drawing.Color.Black;
+            this.PlayButton.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.PlayButton.FlatAppearance.BorderSize = 2;
+            this.PlayButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.PlayButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.PlayButton.Font = new System.Drawing.Font("Arial Black", 26F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.PlayButton.ForeColor = System.Drawing.Color.White;
+            this.PlayButton.Location = new System.Drawing.Point(694, 218);
+            this.PlayButton.Name = "PlayButton";
+            this.PlayButton.Size = new System.Drawing.Size(264, 80);
+            this.PlayButton.TabIndex = 17;
+            this.PlayButton.Text = "Play";
+            this.PlayButton.UseVisualStyleBackColor = false;
+            this.PlayButton.Click += new System.EventHandler(this.PlayButton_Click);
+            // 
+            // ControlsTextboxThemeChange
+            // 
+            this.ControlsTextboxThemeChange.BackColor = System.Drawing.Color.Black;
+            this.ControlsTextboxThemeChange.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.ControlsTextboxThemeChange.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.ControlsTextboxThemeChange.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.ControlsTextboxThemeChange.Location = new System.Drawing.Point(287, 306);
+            this.ControlsTextboxThemeChange.Name = "ControlsTextboxThemeChange";
+            this.ControlsTextboxThemeChange.Size = new System.Drawing.Size(334, 146);
+            this.ControlsTextboxThemeChange.TabIndex = 18;
+            this.ControlsTextboxThemeChange.Text = "Controls";
+            // 
+            // TipsBoxThemeChange
+            // 
+            this.TipsBoxThemeChange.BackColor = System.Drawing.Color.Black;
+            this.TipsBoxThemeChange.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.TipsBoxThemeChange.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.TipsBoxThemeChange.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.TipsBoxThemeChange.Location = new System.Drawing.Point(625, 306);
+            this.TipsBoxThemeChange.Name = "TipsBoxThemeChange";
+            this.TipsBoxThemeChange.Size = new System.Drawing.Size(333, 146);
+            this.TipsBoxThemeChange.TabIndex = 19;
+            this.TipsBoxThemeChange.Text = "GameTips";
+            // 
+            // HighScoreBox
+            // 
+            this.HighScoreBox.BackColor = System.Drawing.Color.Black;
+            this.HighScoreBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.HighScoreBox.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.HighScoreBox.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.HighScoreBox.Location = new System.Drawing.Point(287, 456);
+            this.HighScoreBox.Name = "HighScoreBox";
+            this.HighScoreBox.Size = new System.Drawing.Size(334, 150);
+            this.HighScoreBox.TabIndex = 20;
+            this.HighScoreBox.Text = "Highscore";
+            // 
+            // CheatsBox
+            // 
+            this.CheatsBox.BackColor = System.Drawing.Color.Black;
+            this.CheatsBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.CheatsBox.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
+            this.CheatsBox.ForeColor = System.Drawing.Color.RoyalBlue;
+            this.CheatsBox.Location = new System.Drawing.Point(625, 456);
+            this.CheatsBox.Name = "CheatsBox";
+            this.CheatsBox.Size = new System.Drawing.Size(333, 150);
+            this.CheatsBox.TabIndex = 21;
+            this.CheatsBox.Text = "Cheats";
+            // 
+            // SaveButton
+            // 
+            this.SaveButton.BackColor = System.Drawing.Color.Black;
+            this.SaveButton.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.SaveButton.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.SaveButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.SaveButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.SaveButton.ForeColor = System.Drawing.Color.White;
+            this.SaveButton.Location = new System.Drawing.Point(287, 613);
+            this.SaveButton.Name = "SaveButton";
+            this.SaveButton.Size = new System.Drawing.Size(104, 26);
+            this.SaveButton.TabIndex = 22;
+            this.SaveButton.Text = "Save";
+            this.SaveButton.UseVisualStyleBackColor = false;
+            this.SaveButton.Click += new System.EventHandler(this.SaveButton_Click);
+            // 
+            // StatusLabel
+            // 
+            this.StatusLabel.AutoSize = true;
+            this.StatusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.StatusLabel.ForeColor = System.Drawing.Color.White;
+            this.StatusLabel.Location = new System.Drawing.Point(397, 613);
+            this.StatusLabel.Name = "StatusLabel";
+            this.StatusLabel.Size = new System.Drawing.Size(0, 13);
+            this.StatusLabel.TabIndex = 23;
+            // 
+            // GameLauncher
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.Black;
+            this.ClientSize = new System.Drawing.Size(965, 645);
+            this.Controls.Add(this.GameLauncherOutlineR);
+            this.Controls.Add(this.GameLauncherOutlineB);
+            this.Controls.Add(this.GameLauncherOutlineT);
+            this.Controls.Add(this.GameLauncherOutlineL);
+            this.Controls.Add(this.GameListThemeChange);
+            this.Controls.Add(this.MELMERENGamePicChange);
+            this.Controls.Add(this.Control1Pic);
+            this.Controls.Add(this.Control2Pic);
+            this.Controls.Add(this.Control3Pic);
+            this.Controls.Add(this.Control4Pic);
+            this.Controls.Add(this.ControlsTextboxThemeChange);
+            this.Controls.Add(this.TipsBoxThemeChange);
+            this.Controls.Add(this.HighScoreBox);
+            this.Controls.Add(this.CheatsBox);
+            this.Controls.Add(this.PlayButton);
+            this.Controls.Add(this.SaveButton);
+            this.Controls.Add(this.StatusLabel);
+            this.Controls.Add(this.ButtonGameRemove);
+            this.Controls.Add(this.ButtonConfig);
+            this.Controls.Add(this.ButtonHelp);
+            this.Controls.Add(this.ButtonReadMe);
+            this.Controls.Add(this.ButtonChangeLog);
+            this.Controls.Add(this.ButtonHowTo);
+            this.Controls.Add(this.ButtonQuit);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "GameLauncher";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "PririTo";
+            this.Activated += new System.EventHandler(this.GameLauncher_Activated);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GameLauncher_FormClosing);
+            this.MouseDown += new System.Windows.Forms.MouseEventHandler(this.GameLauncher_MouseDown);
+            this.MouseMove += new System.Windows.Forms.MouseEventHandler(this.GameLauncher_MouseMove);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.GameLauncher_MouseUp);
+            ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineR)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineB)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineT)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineL)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.MELMERENGamePicChange)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Control1Pic)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Control2Pic)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Control3Pic)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.Control4Pic)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.PictureBox GameLauncherOutlineR;
+        private System.Windows.Forms.PictureBox GameLauncherOutlineB;
+        private System.Windows.Forms.PictureBox GameLauncherOutlineT;
+        private System.Windows.Forms.PictureBox GameLauncherOutlineL;
+        public System.Windows.Forms.ListBox GameListThemeChange;
+        public System.Windows.Forms.PictureBox MELMERENGamePicChange;
+        private System.Windows.Forms.PictureBox Control1Pic;
+        private System.Windows.Forms.PictureBox Control2Pic;
+        private System.Windows.Forms.PictureBox Control3Pic;
+        private System.Windows.Forms.PictureBox Control4Pic;
+        public System.Windows.Forms.RichTextBox ControlsTextboxThemeChange;
+        public System.Windows.Forms.RichTextBox TipsBoxThemeChange;
+        public System.Windows.Forms.RichTextBox HighScoreBox;
+        public System.Windows.Forms.RichTextBox CheatsBox;
+        private System.Windows.Forms.Button PlayButton;
+        private System.Windows.Forms.Button SaveButton;
+        private System.Windows.Forms.Label StatusLabel;
+        private System.Windows.Forms.Button ButtonGameRemove;
+        private System.Windows.Forms.Button ButtonConfig;
+        private System.Windows.Forms.Button ButtonHelp;
+        private System.Windows.Forms.Button ButtonReadMe;
+        private System.Windows.Forms.Button ButtonChangeLog;
+        private System.Windows.Forms.Button ButtonHowTo;
+        private System.Windows.Forms.Button ButtonQuit;
+    }
+}
