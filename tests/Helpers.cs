@@ -27,10 +27,10 @@ namespace Programs.Tests
         }
 
         /// <summary>
-        /// Answers the next modal dialog: types fileName into it (file dialogs) and presses the
-        /// button whose text is buttonText.
+        /// Answers the next modal dialog: picks fileName in it (file and folder dialogs) and
+        /// presses the button whose text is buttonText; then sets up next, for the dialog after.
         /// </summary>
-        public static void AnswerDialog(string buttonText, string fileName = null)
+        public static void AnswerDialog(string buttonText, string fileName = null, Action next = null)
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
@@ -42,6 +42,12 @@ namespace Programs.Tests
                         continue;
                     }
                     timer.Dispose();
+                    FieldInfo owner = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
+                    var folderDialog = owner == null ? null : owner.GetValue(form) as FolderBrowserDialog;
+                    if (folderDialog != null)
+                    {
+                        folderDialog.SelectedPath = fileName;
+                    }
                     foreach (Control control in form.Controls)
                     {
                         var box = control as ComboBox;
@@ -51,6 +57,10 @@ namespace Programs.Tests
                         }
                     }
                     FindButton(form, buttonText).PerformClick();
+                    if (next != null)
+                    {
+                        next();
+                    }
                     return;
                 }
             };

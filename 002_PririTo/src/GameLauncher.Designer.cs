@@ -47,6 +47,7 @@ namespace PririTo
             this.SaveButton = new System.Windows.Forms.Button();
             this.StatusLabel = new System.Windows.Forms.Label();
             this.ButtonGameRemove = new System.Windows.Forms.Button();
+            this.ButtonGameAdd = new System.Windows.Forms.Button();
             this.ButtonConfig = new System.Windows.Forms.Button();
             this.ButtonHelp = new System.Windows.Forms.Button();
             this.ButtonReadMe = new System.Windows.Forms.Button();
@@ -104,6 +105,22 @@ namespace PririTo
             this.GameLauncherOutlineL.TabIndex = 3;
             this.GameLauncherOutlineL.TabStop = false;
             // 
+            // ButtonGameAdd
+            // 
+            this.ButtonGameAdd.BackColor = System.Drawing.Color.Black;
+            this.ButtonGameAdd.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.ButtonGameAdd.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.ButtonGameAdd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonGameAdd.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonGameAdd.ForeColor = System.Drawing.Color.White;
+            this.ButtonGameAdd.Location = new System.Drawing.Point(7, 6);
+            this.ButtonGameAdd.Name = "ButtonGameAdd";
+            this.ButtonGameAdd.Size = new System.Drawing.Size(100, 26);
+            this.ButtonGameAdd.TabIndex = 4;
+            this.ButtonGameAdd.Text = "Add Game";
+            this.ButtonGameAdd.UseVisualStyleBackColor = false;
+            this.ButtonGameAdd.Click += new System.EventHandler(this.ButtonGameAdd_Click);
+            // 
             // ButtonGameRemove
             // 
             this.ButtonGameRemove.BackColor = System.Drawing.Color.Black;
@@ -112,9 +129,9 @@ namespace PririTo
             this.ButtonGameRemove.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonGameRemove.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonGameRemove.ForeColor = System.Drawing.Color.White;
-            this.ButtonGameRemove.Location = new System.Drawing.Point(7, 6);
+            this.ButtonGameRemove.Location = new System.Drawing.Point(111, 6);
             this.ButtonGameRemove.Name = "ButtonGameRemove";
-            this.ButtonGameRemove.Size = new System.Drawing.Size(104, 26);
+            this.ButtonGameRemove.Size = new System.Drawing.Size(100, 26);
             this.ButtonGameRemove.TabIndex = 4;
             this.ButtonGameRemove.Text = "Remove Game";
             this.ButtonGameRemove.UseVisualStyleBackColor = false;
@@ -128,9 +145,9 @@ namespace PririTo
             this.ButtonConfig.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonConfig.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonConfig.ForeColor = System.Drawing.Color.White;
-            this.ButtonConfig.Location = new System.Drawing.Point(115, 6);
+            this.ButtonConfig.Location = new System.Drawing.Point(215, 6);
             this.ButtonConfig.Name = "ButtonConfig";
-            this.ButtonConfig.Size = new System.Drawing.Size(104, 26);
+            this.ButtonConfig.Size = new System.Drawing.Size(100, 26);
             this.ButtonConfig.TabIndex = 5;
             this.ButtonConfig.Text = "Config";
             this.ButtonConfig.UseVisualStyleBackColor = false;
@@ -144,9 +161,9 @@ namespace PririTo
             this.ButtonHelp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonHelp.ForeColor = System.Drawing.Color.White;
-            this.ButtonHelp.Location = new System.Drawing.Point(223, 6);
+            this.ButtonHelp.Location = new System.Drawing.Point(319, 6);
             this.ButtonHelp.Name = "ButtonHelp";
-            this.ButtonHelp.Size = new System.Drawing.Size(104, 26);
+            this.ButtonHelp.Size = new System.Drawing.Size(100, 26);
             this.ButtonHelp.TabIndex = 6;
             this.ButtonHelp.Text = "Help";
             this.ButtonHelp.UseVisualStyleBackColor = false;
@@ -160,9 +177,9 @@ namespace PririTo
             this.ButtonReadMe.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonReadMe.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonReadMe.ForeColor = System.Drawing.Color.White;
-            this.ButtonReadMe.Location = new System.Drawing.Point(331, 6);
+            this.ButtonReadMe.Location = new System.Drawing.Point(423, 6);
             this.ButtonReadMe.Name = "ButtonReadMe";
-            this.ButtonReadMe.Size = new System.Drawing.Size(104, 26);
+            this.ButtonReadMe.Size = new System.Drawing.Size(100, 26);
             this.ButtonReadMe.TabIndex = 7;
             this.ButtonReadMe.Text = "ReadMe";
             this.ButtonReadMe.UseVisualStyleBackColor = false;
@@ -176,9 +193,9 @@ namespace PririTo
             this.ButtonChangeLog.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonChangeLog.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonChangeLog.ForeColor = System.Drawing.Color.White;
-            this.ButtonChangeLog.Location = new System.Drawing.Point(439, 6);
+            this.ButtonChangeLog.Location = new System.Drawing.Point(527, 6);
             this.ButtonChangeLog.Name = "ButtonChangeLog";
-            this.ButtonChangeLog.Size = new System.Drawing.Size(104, 26);
+            this.ButtonChangeLog.Size = new System.Drawing.Size(100, 26);
             this.ButtonChangeLog.TabIndex = 8;
             this.ButtonChangeLog.Text = "ChangeLog";
             this.ButtonChangeLog.UseVisualStyleBackColor = false;
@@ -192,9 +209,9 @@ namespace PririTo
             this.ButtonHowTo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonHowTo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonHowTo.ForeColor = System.Drawing.Color.White;
-            this.ButtonHowTo.Location = new System.Drawing.Point(547, 6);
+            this.ButtonHowTo.Location = new System.Drawing.Point(631, 6);
             this.ButtonHowTo.Name = "ButtonHowTo";
-            this.ButtonHowTo.Size = new System.Drawing.Size(104, 26);
+            this.ButtonHowTo.Size = new System.Drawing.Size(100, 26);
             this.ButtonHowTo.TabIndex = 9;
             this.ButtonHowTo.Text = "HowTo";
             this.ButtonHowTo.UseVisualStyleBackColor = false;
@@ -208,9 +225,9 @@ namespace PririTo
             this.ButtonQuit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonQuit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonQuit.ForeColor = System.Drawing.Color.White;
-            this.ButtonQuit.Location = new System.Drawing.Point(655, 6);
+            this.ButtonQuit.Location = new System.Drawing.Point(735, 6);
             this.ButtonQuit.Name = "ButtonQuit";
-            this.ButtonQuit.Size = new System.Drawing.Size(104, 26);
+            this.ButtonQuit.Size = new System.Drawing.Size(100, 26);
             this.ButtonQuit.TabIndex = 10;
             this.ButtonQuit.Text = "Quit";
             this.ButtonQuit.UseVisualStyleBackColor = false;
@@ -401,6 +418,7 @@ namespace PririTo
             this.Controls.Add(this.SaveButton);
             this.Controls.Add(this.StatusLabel);
             this.Controls.Add(this.ButtonGameRemove);
+            this.Controls.Add(this.ButtonGameAdd);
             this.Controls.Add(this.ButtonConfig);
             this.Controls.Add(this.ButtonHelp);
             this.Controls.Add(this.ButtonReadMe);
@@ -451,6 +469,7 @@ namespace PririTo
         private System.Windows.Forms.Button SaveButton;
         private System.Windows.Forms.Label StatusLabel;
         private System.Windows.Forms.Button ButtonGameRemove;
+        private System.Windows.Forms.Button ButtonGameAdd;
         private System.Windows.Forms.Button ButtonConfig;
         private System.Windows.Forms.Button ButtonHelp;
         private System.Windows.Forms.Button ButtonReadMe;

@@ -360,6 +360,12 @@ namespace PririTo
             }
         }
 
+        private void ButtonGameAdd_Click(object sender, EventArgs e)
+        {
+            GameAdd gameAdd = new GameAdd();
+            gameAdd.Show();
+        }
+
         private void ButtonGameRemove_Click(object sender, EventArgs e)
         {
             GameRemove gameRemove = new GameRemove();
