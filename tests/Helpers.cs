@@ -27,10 +27,11 @@ namespace Programs.Tests
         }
 
         /// <summary>
-        /// Answers the next modal dialog: picks fileName in it (file and folder dialogs) and
-        /// presses the button whose text is buttonText; then sets up next, for the dialog after.
+        /// Answers the next modal dialog: picks choice in it (a path in file and folder dialogs, a
+        /// Color or a Font in theirs) and presses the button whose text is buttonText; then sets
+        /// up next, for the dialog after.
         /// </summary>
-        public static void AnswerDialog(string buttonText, string fileName = null, Action next = null)
+        public static void AnswerDialog(string buttonText, object choice = null, Action next = null)
         {
             var timer = new Timer { Interval = 200 };
             timer.Tick += (sender, e) =>
@@ -43,17 +44,25 @@ namespace Programs.Tests
                     }
                     timer.Dispose();
                     FieldInfo owner = form.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance);
-                    var folderDialog = owner == null ? null : owner.GetValue(form) as FolderBrowserDialog;
-                    if (folderDialog != null)
+                    object dialog = owner == null ? null : owner.GetValue(form);
+                    if (dialog is FolderBrowserDialog)
                     {
-                        folderDialog.SelectedPath = fileName;
+                        ((FolderBrowserDialog)dialog).SelectedPath = (string)choice;
+                    }
+                    if (dialog is ColorDialog)
+                    {
+                        ((ColorDialog)dialog).Color = (System.Drawing.Color)choice;
+                    }
+                    if (dialog is FontDialog)
+                    {
+                        ((FontDialog)dialog).Font = (System.Drawing.Font)choice;
                     }
                     foreach (Control control in form.Controls)
                     {
                         var box = control as ComboBox;
-                        if (fileName != null && box != null && box.DropDownStyle == ComboBoxStyle.DropDown)
+                        if (choice is string && box != null && box.DropDownStyle == ComboBoxStyle.DropDown)
                         {
-                            box.Text = fileName;
+                            box.Text = (string)choice;
                         }
                     }
                     FindButton(form, buttonText).PerformClick();

@@ -47,6 +47,7 @@ namespace PririTo
             this.SaveButton = new System.Windows.Forms.Button();
             this.StatusLabel = new System.Windows.Forms.Label();
             this.ButtonGameRemove = new System.Windows.Forms.Button();
+            this.ButtonTheme = new System.Windows.Forms.Button();
             this.ButtonGameAdd = new System.Windows.Forms.Button();
             this.ButtonConfig = new System.Windows.Forms.Button();
             this.ButtonHelp = new System.Windows.Forms.Button();
@@ -145,7 +146,7 @@ namespace PririTo
             this.ButtonConfig.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonConfig.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonConfig.ForeColor = System.Drawing.Color.White;
-            this.ButtonConfig.Location = new System.Drawing.Point(215, 6);
+            this.ButtonConfig.Location = new System.Drawing.Point(319, 6);
             this.ButtonConfig.Name = "ButtonConfig";
             this.ButtonConfig.Size = new System.Drawing.Size(100, 26);
             this.ButtonConfig.TabIndex = 5;
@@ -161,7 +162,7 @@ namespace PririTo
             this.ButtonHelp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonHelp.ForeColor = System.Drawing.Color.White;
-            this.ButtonHelp.Location = new System.Drawing.Point(319, 6);
+            this.ButtonHelp.Location = new System.Drawing.Point(423, 6);
             this.ButtonHelp.Name = "ButtonHelp";
             this.ButtonHelp.Size = new System.Drawing.Size(100, 26);
             this.ButtonHelp.TabIndex = 6;
@@ -177,7 +178,7 @@ namespace PririTo
             this.ButtonReadMe.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonReadMe.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonReadMe.ForeColor = System.Drawing.Color.White;
-            this.ButtonReadMe.Location = new System.Drawing.Point(423, 6);
+            this.ButtonReadMe.Location = new System.Drawing.Point(527, 6);
             this.ButtonReadMe.Name = "ButtonReadMe";
             this.ButtonReadMe.Size = new System.Drawing.Size(100, 26);
             this.ButtonReadMe.TabIndex = 7;
@@ -193,7 +194,7 @@ namespace PririTo
             this.ButtonChangeLog.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonChangeLog.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonChangeLog.ForeColor = System.Drawing.Color.White;
-            this.ButtonChangeLog.Location = new System.Drawing.Point(527, 6);
+            this.ButtonChangeLog.Location = new System.Drawing.Point(631, 6);
             this.ButtonChangeLog.Name = "ButtonChangeLog";
             this.ButtonChangeLog.Size = new System.Drawing.Size(100, 26);
             this.ButtonChangeLog.TabIndex = 8;
@@ -209,7 +210,7 @@ namespace PririTo
             this.ButtonHowTo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonHowTo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonHowTo.ForeColor = System.Drawing.Color.White;
-            this.ButtonHowTo.Location = new System.Drawing.Point(631, 6);
+            this.ButtonHowTo.Location = new System.Drawing.Point(735, 6);
             this.ButtonHowTo.Name = "ButtonHowTo";
             this.ButtonHowTo.Size = new System.Drawing.Size(100, 26);
             this.ButtonHowTo.TabIndex = 9;
@@ -225,13 +226,29 @@ namespace PririTo
             this.ButtonQuit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonQuit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonQuit.ForeColor = System.Drawing.Color.White;
-            this.ButtonQuit.Location = new System.Drawing.Point(735, 6);
+            this.ButtonQuit.Location = new System.Drawing.Point(839, 6);
             this.ButtonQuit.Name = "ButtonQuit";
             this.ButtonQuit.Size = new System.Drawing.Size(100, 26);
             this.ButtonQuit.TabIndex = 10;
             this.ButtonQuit.Text = "Quit";
             this.ButtonQuit.UseVisualStyleBackColor = false;
             this.ButtonQuit.Click += new System.EventHandler(this.ButtonQuit_Click);
+            // 
+            // ButtonTheme
+            // 
+            this.ButtonTheme.BackColor = System.Drawing.Color.Black;
+            this.ButtonTheme.FlatAppearance.BorderColor = System.Drawing.Color.MidnightBlue;
+            this.ButtonTheme.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Maroon;
+            this.ButtonTheme.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ButtonTheme.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ButtonTheme.ForeColor = System.Drawing.Color.White;
+            this.ButtonTheme.Location = new System.Drawing.Point(215, 6);
+            this.ButtonTheme.Name = "ButtonTheme";
+            this.ButtonTheme.Size = new System.Drawing.Size(100, 26);
+            this.ButtonTheme.TabIndex = 4;
+            this.ButtonTheme.Text = "Theme";
+            this.ButtonTheme.UseVisualStyleBackColor = false;
+            this.ButtonTheme.Click += new System.EventHandler(this.ButtonTheme_Click);
             // 
             // GameListThemeChange
             // 
@@ -418,6 +435,7 @@ namespace PririTo
             this.Controls.Add(this.SaveButton);
             this.Controls.Add(this.StatusLabel);
             this.Controls.Add(this.ButtonGameRemove);
+            this.Controls.Add(this.ButtonTheme);
             this.Controls.Add(this.ButtonGameAdd);
             this.Controls.Add(this.ButtonConfig);
             this.Controls.Add(this.ButtonHelp);
@@ -469,6 +487,7 @@ namespace PririTo
         private System.Windows.Forms.Button SaveButton;
         private System.Windows.Forms.Label StatusLabel;
         private System.Windows.Forms.Button ButtonGameRemove;
+        private System.Windows.Forms.Button ButtonTheme;
         private System.Windows.Forms.Button ButtonGameAdd;
         private System.Windows.Forms.Button ButtonConfig;
         private System.Windows.Forms.Button ButtonHelp;

@@ -372,6 +372,12 @@ namespace PririTo
             gameRemove.Show();
         }
 
+        private void ButtonTheme_Click(object sender, EventArgs e)
+        {
+            Theme theme = new Theme();
+            theme.Show();
+        }
+
         private void ButtonConfig_Click(object sender, EventArgs e)
         {
             Config config = new Config();
