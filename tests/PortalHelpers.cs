@@ -63,6 +63,16 @@ namespace Programs.Tests
             return file;
         }
 
+        /// <summary>
+        /// The value of a PortalConfig.xml element as saved.
+        /// </summary>
+        public static string Setting(string element)
+        {
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(PririTo.Variables.GamePortalPath + "/Source/PortalConfig.xml");
+            return doc.SelectSingleNode("//" + element).InnerText;
+        }
+
         public static int Pixel(Image image)
         {
             return ((Bitmap)image).GetPixel(0, 0).ToArgb();

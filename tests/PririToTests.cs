@@ -19,13 +19,6 @@ namespace Programs.Tests
             return launcher;
         }
 
-        static string Setting(string element)
-        {
-            var doc = new XmlDocument();
-            doc.Load(Variables.GamePortalPath + "/Source/PortalConfig.xml");
-            return doc.SelectSingleNode("//" + element).InnerText;
-        }
-
         [Fact]
         public void StartAppliesTheThemeAndSizeAndSavesTheSizeOnExit()
         {
@@ -51,8 +44,8 @@ namespace Programs.Tests
             typeof(GameLauncher).Assembly.GetType("PririTo.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             Assert.Equal(ColorTranslator.FromHtml("#123456").ToArgb(), back.ToArgb());
             Assert.Equal(new Size(1000, 700), size);
-            Assert.Equal("1100", Setting("PortalResolutionWidth"));
-            Assert.Equal("720", Setting("PortalResolutionHeight"));
+            Assert.Equal("1100", Portal.Setting("PortalResolutionWidth"));
+            Assert.Equal("720", Portal.Setting("PortalResolutionHeight"));
         }
 
         [Fact]

@@ -9,13 +9,6 @@ namespace Programs.Tests
 {
     public class PririToWindowsTests
     {
-        static string Setting(string element)
-        {
-            var doc = new XmlDocument();
-            doc.Load(Variables.GamePortalPath + "/Source/PortalConfig.xml");
-            return doc.SelectSingleNode("//" + element).InnerText;
-        }
-
         static Form Open(GameLauncher launcher, string button, string form)
         {
             Ui.Click(launcher, button);
@@ -32,14 +25,14 @@ namespace Programs.Tests
                 Ui.Click(config, "ConfigPlatformOnOffDOS");
                 Ui.Click(config, "SoundOnOff");
                 Ui.Click(config, "SaveOnExitOnOff");
-                Assert.Equal("OFF", Setting("PlatformOnOffDOS"));
-                Assert.Equal("OFF", Setting("PortalSound"));
-                Assert.Equal("1", Setting("PortalResolutionSaveOnExit"));
+                Assert.Equal("OFF", Portal.Setting("PlatformOnOffDOS"));
+                Assert.Equal("OFF", Portal.Setting("PortalSound"));
+                Assert.Equal("1", Portal.Setting("PortalResolutionSaveOnExit"));
 
                 Ui.AnswerDialog("Yes");
                 Ui.Click(config, "ResetToDefault");
-                Assert.Equal("ON", Setting("PlatformOnOffDOS"));
-                Assert.Equal("ON", Setting("PortalSound"));
+                Assert.Equal("ON", Portal.Setting("PlatformOnOffDOS"));
+                Assert.Equal("ON", Portal.Setting("PortalSound"));
                 Assert.Equal("Config reset to Default", Ui.Find<Button>(config, "YeyeConfig").Text);
             }
         }

@@ -117,7 +117,7 @@ namespace PririTo
             this.ButtonGameAdd.Location = new System.Drawing.Point(7, 6);
             this.ButtonGameAdd.Name = "ButtonGameAdd";
             this.ButtonGameAdd.Size = new System.Drawing.Size(100, 26);
-            this.ButtonGameAdd.TabIndex = 4;
+            this.ButtonGameAdd.TabIndex = 26;
             this.ButtonGameAdd.Text = "Add Game";
             this.ButtonGameAdd.UseVisualStyleBackColor = false;
             this.ButtonGameAdd.Click += new System.EventHandler(this.ButtonGameAdd_Click);
@@ -245,7 +245,7 @@ namespace PririTo
             this.ButtonTheme.Location = new System.Drawing.Point(215, 6);
             this.ButtonTheme.Name = "ButtonTheme";
             this.ButtonTheme.Size = new System.Drawing.Size(100, 26);
-            this.ButtonTheme.TabIndex = 4;
+            this.ButtonTheme.TabIndex = 27;
             this.ButtonTheme.Text = "Theme";
             this.ButtonTheme.UseVisualStyleBackColor = false;
             this.ButtonTheme.Click += new System.EventHandler(this.ButtonTheme_Click);
