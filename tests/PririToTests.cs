@@ -138,6 +138,34 @@ namespace Programs.Tests
             }
         }
 
+        [Fact]
+        public void LinkPictureOpensItsAddress()
+        {
+            Portal.New();
+            Ui.Address(Variables.YouTube);
+            using (var launcher = Launcher())
+            {
+                Assert.NotNull(Ui.Started(() => Ui.Click(launcher, "LinkYouTube")));
+            }
+        }
+
+        [Fact]
+        public void WindowPicturesMinimizeAndSwitchBetweenMaximizedAndNormal()
+        {
+            Portal.New();
+            // Not shown: Mono 6.8 reads a shown window's state back from X and finds no
+            // maximized state there on 64-bit machines (README, Known limits).
+            using (var launcher = new GameLauncher())
+            {
+                Ui.Click(launcher, "WindowMaximize");
+                Assert.Equal(FormWindowState.Maximized, launcher.WindowState);
+                Ui.Click(launcher, "WindowMaximize");
+                Assert.Equal(FormWindowState.Normal, launcher.WindowState);
+                Ui.Click(launcher, "WindowMinimize");
+                Assert.Equal(FormWindowState.Minimized, launcher.WindowState);
+            }
+        }
+
         /// <summary>
         /// How GameLauncher starts a game of that platform in the folder Games\..\Game.
         /// </summary>

@@ -55,6 +55,15 @@ namespace PririTo
             this.ButtonChangeLog = new System.Windows.Forms.Button();
             this.ButtonHowTo = new System.Windows.Forms.Button();
             this.ButtonQuit = new System.Windows.Forms.Button();
+            this.LinkHomepage = new System.Windows.Forms.PictureBox();
+            this.LinkYouTube = new System.Windows.Forms.PictureBox();
+            this.LinkTwitter = new System.Windows.Forms.PictureBox();
+            this.LinkDiscord = new System.Windows.Forms.PictureBox();
+            this.LinkFacebook = new System.Windows.Forms.PictureBox();
+            this.LinkPatreon = new System.Windows.Forms.PictureBox();
+            this.LinkUpdate = new System.Windows.Forms.PictureBox();
+            this.WindowMinimize = new System.Windows.Forms.PictureBox();
+            this.WindowMaximize = new System.Windows.Forms.PictureBox();
             ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineR)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineB)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.GameLauncherOutlineT)).BeginInit();
@@ -64,6 +73,15 @@ namespace PririTo
             ((System.ComponentModel.ISupportInitialize)(this.Control2Pic)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Control3Pic)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Control4Pic)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkHomepage)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkYouTube)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkTwitter)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkDiscord)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkFacebook)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkPatreon)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkUpdate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WindowMinimize)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WindowMaximize)).BeginInit();
             this.SuspendLayout();
             // 
             // GameLauncherOutlineR
@@ -116,7 +134,7 @@ namespace PririTo
             this.ButtonGameAdd.ForeColor = System.Drawing.Color.White;
             this.ButtonGameAdd.Location = new System.Drawing.Point(7, 6);
             this.ButtonGameAdd.Name = "ButtonGameAdd";
-            this.ButtonGameAdd.Size = new System.Drawing.Size(100, 26);
+            this.ButtonGameAdd.Size = new System.Drawing.Size(96, 26);
             this.ButtonGameAdd.TabIndex = 26;
             this.ButtonGameAdd.Text = "Add Game";
             this.ButtonGameAdd.UseVisualStyleBackColor = false;
@@ -130,9 +148,9 @@ namespace PririTo
             this.ButtonGameRemove.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonGameRemove.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonGameRemove.ForeColor = System.Drawing.Color.White;
-            this.ButtonGameRemove.Location = new System.Drawing.Point(111, 6);
+            this.ButtonGameRemove.Location = new System.Drawing.Point(107, 6);
             this.ButtonGameRemove.Name = "ButtonGameRemove";
-            this.ButtonGameRemove.Size = new System.Drawing.Size(100, 26);
+            this.ButtonGameRemove.Size = new System.Drawing.Size(96, 26);
             this.ButtonGameRemove.TabIndex = 4;
             this.ButtonGameRemove.Text = "Remove Game";
             this.ButtonGameRemove.UseVisualStyleBackColor = false;
@@ -146,9 +164,9 @@ namespace PririTo
             this.ButtonConfig.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonConfig.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonConfig.ForeColor = System.Drawing.Color.White;
-            this.ButtonConfig.Location = new System.Drawing.Point(319, 6);
+            this.ButtonConfig.Location = new System.Drawing.Point(307, 6);
             this.ButtonConfig.Name = "ButtonConfig";
-            this.ButtonConfig.Size = new System.Drawing.Size(100, 26);
+            this.ButtonConfig.Size = new System.Drawing.Size(96, 26);
             this.ButtonConfig.TabIndex = 5;
             this.ButtonConfig.Text = "Config";
             this.ButtonConfig.UseVisualStyleBackColor = false;
@@ -162,9 +180,9 @@ namespace PririTo
             this.ButtonHelp.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonHelp.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonHelp.ForeColor = System.Drawing.Color.White;
-            this.ButtonHelp.Location = new System.Drawing.Point(423, 6);
+            this.ButtonHelp.Location = new System.Drawing.Point(407, 6);
             this.ButtonHelp.Name = "ButtonHelp";
-            this.ButtonHelp.Size = new System.Drawing.Size(100, 26);
+            this.ButtonHelp.Size = new System.Drawing.Size(96, 26);
             this.ButtonHelp.TabIndex = 6;
             this.ButtonHelp.Text = "Help";
             this.ButtonHelp.UseVisualStyleBackColor = false;
@@ -178,9 +196,9 @@ namespace PririTo
             this.ButtonReadMe.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonReadMe.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonReadMe.ForeColor = System.Drawing.Color.White;
-            this.ButtonReadMe.Location = new System.Drawing.Point(527, 6);
+            this.ButtonReadMe.Location = new System.Drawing.Point(507, 6);
             this.ButtonReadMe.Name = "ButtonReadMe";
-            this.ButtonReadMe.Size = new System.Drawing.Size(100, 26);
+            this.ButtonReadMe.Size = new System.Drawing.Size(96, 26);
             this.ButtonReadMe.TabIndex = 7;
             this.ButtonReadMe.Text = "ReadMe";
             this.ButtonReadMe.UseVisualStyleBackColor = false;
@@ -194,9 +212,9 @@ namespace PririTo
             this.ButtonChangeLog.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonChangeLog.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonChangeLog.ForeColor = System.Drawing.Color.White;
-            this.ButtonChangeLog.Location = new System.Drawing.Point(631, 6);
+            this.ButtonChangeLog.Location = new System.Drawing.Point(607, 6);
             this.ButtonChangeLog.Name = "ButtonChangeLog";
-            this.ButtonChangeLog.Size = new System.Drawing.Size(100, 26);
+            this.ButtonChangeLog.Size = new System.Drawing.Size(96, 26);
             this.ButtonChangeLog.TabIndex = 8;
             this.ButtonChangeLog.Text = "ChangeLog";
             this.ButtonChangeLog.UseVisualStyleBackColor = false;
@@ -210,9 +228,9 @@ namespace PririTo
             this.ButtonHowTo.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonHowTo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonHowTo.ForeColor = System.Drawing.Color.White;
-            this.ButtonHowTo.Location = new System.Drawing.Point(735, 6);
+            this.ButtonHowTo.Location = new System.Drawing.Point(707, 6);
             this.ButtonHowTo.Name = "ButtonHowTo";
-            this.ButtonHowTo.Size = new System.Drawing.Size(100, 26);
+            this.ButtonHowTo.Size = new System.Drawing.Size(96, 26);
             this.ButtonHowTo.TabIndex = 9;
             this.ButtonHowTo.Text = "HowTo";
             this.ButtonHowTo.UseVisualStyleBackColor = false;
@@ -226,9 +244,9 @@ namespace PririTo
             this.ButtonQuit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonQuit.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonQuit.ForeColor = System.Drawing.Color.White;
-            this.ButtonQuit.Location = new System.Drawing.Point(839, 6);
+            this.ButtonQuit.Location = new System.Drawing.Point(807, 6);
             this.ButtonQuit.Name = "ButtonQuit";
-            this.ButtonQuit.Size = new System.Drawing.Size(100, 26);
+            this.ButtonQuit.Size = new System.Drawing.Size(96, 26);
             this.ButtonQuit.TabIndex = 10;
             this.ButtonQuit.Text = "Quit";
             this.ButtonQuit.UseVisualStyleBackColor = false;
@@ -242,13 +260,137 @@ namespace PririTo
             this.ButtonTheme.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.ButtonTheme.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ButtonTheme.ForeColor = System.Drawing.Color.White;
-            this.ButtonTheme.Location = new System.Drawing.Point(215, 6);
+            this.ButtonTheme.Location = new System.Drawing.Point(207, 6);
             this.ButtonTheme.Name = "ButtonTheme";
-            this.ButtonTheme.Size = new System.Drawing.Size(100, 26);
+            this.ButtonTheme.Size = new System.Drawing.Size(96, 26);
             this.ButtonTheme.TabIndex = 27;
             this.ButtonTheme.Text = "Theme";
             this.ButtonTheme.UseVisualStyleBackColor = false;
             this.ButtonTheme.Click += new System.EventHandler(this.ButtonTheme_Click);
+            // 
+            // LinkHomepage
+            // 
+            this.LinkHomepage.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.LinkHomepage.BackColor = System.Drawing.Color.Transparent;
+            this.LinkHomepage.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LinkHomepage.Image = global::PririTo.Properties.Resources.LinksHomepage;
+            this.LinkHomepage.Location = new System.Drawing.Point(7, 612);
+            this.LinkHomepage.Name = "LinkHomepage";
+            this.LinkHomepage.Size = new System.Drawing.Size(26, 26);
+            this.LinkHomepage.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.LinkHomepage.TabIndex = 28;
+            this.LinkHomepage.TabStop = false;
+            this.LinkHomepage.Click += new System.EventHandler(this.LinkHomepage_Click);
+            // 
+            // LinkYouTube
+            // 
+            this.LinkYouTube.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.LinkYouTube.BackColor = System.Drawing.Color.Transparent;
+            this.LinkYouTube.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LinkYouTube.Image = global::PririTo.Properties.Resources.LinksYoutube;
+            this.LinkYouTube.Location = new System.Drawing.Point(48, 612);
+            this.LinkYouTube.Name = "LinkYouTube";
+            this.LinkYouTube.Size = new System.Drawing.Size(26, 26);
+            this.LinkYouTube.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.LinkYouTube.TabIndex = 29;
+            this.LinkYouTube.TabStop = false;
+            this.LinkYouTube.Click += new System.EventHandler(this.LinkYouTube_Click);
+            // 
+            // LinkTwitter
+            // 
+            this.LinkTwitter.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.LinkTwitter.BackColor = System.Drawing.Color.Transparent;
+            this.LinkTwitter.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LinkTwitter.Image = global::PririTo.Properties.Resources.LinksTwitter;
+            this.LinkTwitter.Location = new System.Drawing.Point(89, 612);
+            this.LinkTwitter.Name = "LinkTwitter";
+            this.LinkTwitter.Size = new System.Drawing.Size(26, 26);
+            this.LinkTwitter.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.LinkTwitter.TabIndex = 30;
+            this.LinkTwitter.TabStop = false;
+            this.LinkTwitter.Click += new System.EventHandler(this.LinkTwitter_Click);
+            // 
+            // LinkDiscord
+            // 
+            this.LinkDiscord.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.LinkDiscord.BackColor = System.Drawing.Color.Transparent;
+            this.LinkDiscord.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LinkDiscord.Image = global::PririTo.Properties.Resources.LinksDiscord;
+            this.LinkDiscord.Location = new System.Drawing.Point(130, 612);
+            this.LinkDiscord.Name = "LinkDiscord";
+            this.LinkDiscord.Size = new System.Drawing.Size(26, 26);
+            this.LinkDiscord.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.LinkDiscord.TabIndex = 31;
+            this.LinkDiscord.TabStop = false;
+            this.LinkDiscord.Click += new System.EventHandler(this.LinkDiscord_Click);
+            // 
+            // LinkFacebook
+            // 
+            this.LinkFacebook.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.LinkFacebook.BackColor = System.Drawing.Color.Transparent;
+            this.LinkFacebook.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LinkFacebook.Image = global::PririTo.Properties.Resources.LinksFacebook;
+            this.LinkFacebook.Location = new System.Drawing.Point(171, 612);
+            this.LinkFacebook.Name = "LinkFacebook";
+            this.LinkFacebook.Size = new System.Drawing.Size(26, 26);
+            this.LinkFacebook.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.LinkFacebook.TabIndex = 32;
+            this.LinkFacebook.TabStop = false;
+            this.LinkFacebook.Click += new System.EventHandler(this.LinkFacebook_Click);
+            // 
+            // LinkPatreon
+            // 
+            this.LinkPatreon.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.LinkPatreon.BackColor = System.Drawing.Color.Transparent;
+            this.LinkPatreon.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LinkPatreon.Image = global::PririTo.Properties.Resources.LinksPatreon;
+            this.LinkPatreon.Location = new System.Drawing.Point(212, 612);
+            this.LinkPatreon.Name = "LinkPatreon";
+            this.LinkPatreon.Size = new System.Drawing.Size(26, 26);
+            this.LinkPatreon.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.LinkPatreon.TabIndex = 33;
+            this.LinkPatreon.TabStop = false;
+            this.LinkPatreon.Click += new System.EventHandler(this.LinkPatreon_Click);
+            // 
+            // LinkUpdate
+            // 
+            this.LinkUpdate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.LinkUpdate.BackColor = System.Drawing.Color.Transparent;
+            this.LinkUpdate.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.LinkUpdate.Image = global::PririTo.Properties.Resources.UpdateIcon;
+            this.LinkUpdate.Location = new System.Drawing.Point(253, 612);
+            this.LinkUpdate.Name = "LinkUpdate";
+            this.LinkUpdate.Size = new System.Drawing.Size(26, 26);
+            this.LinkUpdate.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.LinkUpdate.TabIndex = 34;
+            this.LinkUpdate.TabStop = false;
+            this.LinkUpdate.Click += new System.EventHandler(this.LinkUpdate_Click);
+            // 
+            // WindowMinimize
+            // 
+            this.WindowMinimize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.WindowMinimize.BackColor = System.Drawing.Color.Transparent;
+            this.WindowMinimize.Image = global::PririTo.Properties.Resources.Minimize;
+            this.WindowMinimize.Location = new System.Drawing.Point(912, 9);
+            this.WindowMinimize.Name = "WindowMinimize";
+            this.WindowMinimize.Size = new System.Drawing.Size(20, 20);
+            this.WindowMinimize.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.WindowMinimize.TabIndex = 35;
+            this.WindowMinimize.TabStop = false;
+            this.WindowMinimize.Click += new System.EventHandler(this.WindowMinimize_Click);
+            // 
+            // WindowMaximize
+            // 
+            this.WindowMaximize.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.WindowMaximize.BackColor = System.Drawing.Color.Transparent;
+            this.WindowMaximize.Image = global::PririTo.Properties.Resources.Maximize;
+            this.WindowMaximize.Location = new System.Drawing.Point(936, 9);
+            this.WindowMaximize.Name = "WindowMaximize";
+            this.WindowMaximize.Size = new System.Drawing.Size(20, 20);
+            this.WindowMaximize.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.WindowMaximize.TabIndex = 36;
+            this.WindowMaximize.TabStop = false;
+            this.WindowMaximize.Click += new System.EventHandler(this.WindowMaximize_Click);
             // 
             // GameListThemeChange
             // 
@@ -262,7 +404,7 @@ namespace PririTo
             this.GameListThemeChange.ItemHeight = 16;
             this.GameListThemeChange.Location = new System.Drawing.Point(7, 38);
             this.GameListThemeChange.Name = "GameListThemeChange";
-            this.GameListThemeChange.Size = new System.Drawing.Size(273, 600);
+            this.GameListThemeChange.Size = new System.Drawing.Size(273, 568);
             this.GameListThemeChange.TabIndex = 11;
             this.GameListThemeChange.SelectedIndexChanged += new System.EventHandler(this.GameListThemeChange_SelectedIndexChanged);
             // 
@@ -346,7 +488,7 @@ namespace PririTo
             this.ControlsTextboxThemeChange.ForeColor = System.Drawing.Color.RoyalBlue;
             this.ControlsTextboxThemeChange.Location = new System.Drawing.Point(287, 306);
             this.ControlsTextboxThemeChange.Name = "ControlsTextboxThemeChange";
-            this.ControlsTextboxThemeChange.Size = new System.Drawing.Size(334, 146);
+            this.ControlsTextboxThemeChange.Size = new System.Drawing.Size(334, 128);
             this.ControlsTextboxThemeChange.TabIndex = 18;
             this.ControlsTextboxThemeChange.Text = "Controls";
             // 
@@ -358,7 +500,7 @@ namespace PririTo
             this.TipsBoxThemeChange.ForeColor = System.Drawing.Color.RoyalBlue;
             this.TipsBoxThemeChange.Location = new System.Drawing.Point(625, 306);
             this.TipsBoxThemeChange.Name = "TipsBoxThemeChange";
-            this.TipsBoxThemeChange.Size = new System.Drawing.Size(333, 146);
+            this.TipsBoxThemeChange.Size = new System.Drawing.Size(333, 128);
             this.TipsBoxThemeChange.TabIndex = 19;
             this.TipsBoxThemeChange.Text = "GameTips";
             // 
@@ -368,9 +510,9 @@ namespace PririTo
             this.HighScoreBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.HighScoreBox.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
             this.HighScoreBox.ForeColor = System.Drawing.Color.RoyalBlue;
-            this.HighScoreBox.Location = new System.Drawing.Point(287, 456);
+            this.HighScoreBox.Location = new System.Drawing.Point(287, 438);
             this.HighScoreBox.Name = "HighScoreBox";
-            this.HighScoreBox.Size = new System.Drawing.Size(334, 150);
+            this.HighScoreBox.Size = new System.Drawing.Size(334, 128);
             this.HighScoreBox.TabIndex = 20;
             this.HighScoreBox.Text = "Highscore";
             // 
@@ -380,9 +522,9 @@ namespace PririTo
             this.CheatsBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
             this.CheatsBox.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Bold);
             this.CheatsBox.ForeColor = System.Drawing.Color.RoyalBlue;
-            this.CheatsBox.Location = new System.Drawing.Point(625, 456);
+            this.CheatsBox.Location = new System.Drawing.Point(625, 438);
             this.CheatsBox.Name = "CheatsBox";
-            this.CheatsBox.Size = new System.Drawing.Size(333, 150);
+            this.CheatsBox.Size = new System.Drawing.Size(333, 128);
             this.CheatsBox.TabIndex = 21;
             this.CheatsBox.Text = "Cheats";
             // 
@@ -394,7 +536,7 @@ namespace PririTo
             this.SaveButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.SaveButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.SaveButton.ForeColor = System.Drawing.Color.White;
-            this.SaveButton.Location = new System.Drawing.Point(287, 613);
+            this.SaveButton.Location = new System.Drawing.Point(287, 573);
             this.SaveButton.Name = "SaveButton";
             this.SaveButton.Size = new System.Drawing.Size(104, 26);
             this.SaveButton.TabIndex = 22;
@@ -404,12 +546,11 @@ namespace PririTo
             // 
             // StatusLabel
             // 
-            this.StatusLabel.AutoSize = true;
             this.StatusLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.StatusLabel.ForeColor = System.Drawing.Color.White;
-            this.StatusLabel.Location = new System.Drawing.Point(397, 613);
+            this.StatusLabel.Location = new System.Drawing.Point(397, 573);
             this.StatusLabel.Name = "StatusLabel";
-            this.StatusLabel.Size = new System.Drawing.Size(0, 13);
+            this.StatusLabel.Size = new System.Drawing.Size(561, 66);
             this.StatusLabel.TabIndex = 23;
             // 
             // GameLauncher
@@ -443,6 +584,15 @@ namespace PririTo
             this.Controls.Add(this.ButtonChangeLog);
             this.Controls.Add(this.ButtonHowTo);
             this.Controls.Add(this.ButtonQuit);
+            this.Controls.Add(this.LinkHomepage);
+            this.Controls.Add(this.LinkYouTube);
+            this.Controls.Add(this.LinkTwitter);
+            this.Controls.Add(this.LinkDiscord);
+            this.Controls.Add(this.LinkFacebook);
+            this.Controls.Add(this.LinkPatreon);
+            this.Controls.Add(this.LinkUpdate);
+            this.Controls.Add(this.WindowMinimize);
+            this.Controls.Add(this.WindowMaximize);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "GameLauncher";
@@ -462,6 +612,15 @@ namespace PririTo
             ((System.ComponentModel.ISupportInitialize)(this.Control2Pic)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Control3Pic)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Control4Pic)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkHomepage)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkYouTube)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkTwitter)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkDiscord)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkFacebook)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkPatreon)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.LinkUpdate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WindowMinimize)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.WindowMaximize)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -495,5 +654,14 @@ namespace PririTo
         private System.Windows.Forms.Button ButtonChangeLog;
         private System.Windows.Forms.Button ButtonHowTo;
         private System.Windows.Forms.Button ButtonQuit;
+        private System.Windows.Forms.PictureBox LinkHomepage;
+        private System.Windows.Forms.PictureBox LinkYouTube;
+        private System.Windows.Forms.PictureBox LinkTwitter;
+        private System.Windows.Forms.PictureBox LinkDiscord;
+        private System.Windows.Forms.PictureBox LinkFacebook;
+        private System.Windows.Forms.PictureBox LinkPatreon;
+        private System.Windows.Forms.PictureBox LinkUpdate;
+        private System.Windows.Forms.PictureBox WindowMinimize;
+        private System.Windows.Forms.PictureBox WindowMaximize;
     }
 }

@@ -413,6 +413,52 @@ namespace PririTo
             Close();
         }
 
+        private void LinkHomepage_Click(object sender, EventArgs e)
+        {
+            Process.Start(Variables.Homepage);
+        }
+
+        private void LinkYouTube_Click(object sender, EventArgs e)
+        {
+            Process.Start(Variables.YouTube);
+        }
+
+        private void LinkTwitter_Click(object sender, EventArgs e)
+        {
+            Process.Start(Variables.Twitter);
+        }
+
+        private void LinkDiscord_Click(object sender, EventArgs e)
+        {
+            Process.Start(Variables.Discord);
+        }
+
+        private void LinkFacebook_Click(object sender, EventArgs e)
+        {
+            Process.Start(Variables.Facebook);
+        }
+
+        private void LinkPatreon_Click(object sender, EventArgs e)
+        {
+            Process.Start(Variables.Patreon);
+        }
+
+        private void LinkUpdate_Click(object sender, EventArgs e)
+        {
+            Process.Start(Variables.MELMERENUpdate);
+        }
+
+        // The launcher has no title bar: these pictures stand in for its window buttons.
+        private void WindowMinimize_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+
+        private void WindowMaximize_Click(object sender, EventArgs e)
+        {
+            WindowState = WindowState == FormWindowState.Maximized ? FormWindowState.Normal : FormWindowState.Maximized;
+        }
+
         private void GameLauncher_MouseDown(object sender, MouseEventArgs e)
         {
             mouseDown = true;
