@@ -88,6 +88,31 @@ namespace Programs.Tests
         }
 
         [Fact]
+        public void ConvertWritesOnlyTheKeysOfEachFile()
+        {
+            string portal = NewPortal();
+            Directory.CreateDirectory(portal + "/Source/Themes/Light");
+            File.WriteAllText(portal + "/Source/Themes/Light/Theme.ini", "[Theme]\nThemeGameListFont=Arial, 10pt\n");
+            Directory.CreateDirectory(portal + "/GameConfigs/Game2");
+            File.WriteAllText(portal + "/GameConfigs/Game2/GameConfig.ini", "[Game]\nGameName=Other Game\nArguments=-x\n");
+            using (var form = Browse(portal))
+            {
+                Ui.Click(form, "ButConvert");
+            }
+            Assert.Equal("", XmlValue(portal + "/Source/Themes/Dark/Theme.xml", "Theme/ThemeGameListFont"));
+            Assert.Equal("", XmlValue(portal + "/Source/Themes/Light/Theme.xml", "Theme/ThemeMainBackColor"));
+            Assert.Equal("", XmlValue(portal + "/GameConfigs/Game1/GameConfig.xml", "GameConfig/Arguments"));
+            Assert.Equal("", XmlValue(portal + "/GameConfigs/Game2/GameConfig.xml", "GameConfig/ExeFile"));
+        }
+
+        static string XmlValue(string file, string path)
+        {
+            var doc = new System.Xml.XmlDocument();
+            doc.Load(file);
+            return doc.SelectSingleNode(path).InnerText.Trim();
+        }
+
+        [Fact]
         public void ConvertBeforeBrowseAsksForTheBrowse()
         {
             MireLia.Variables.GamePortalPath = "";

@@ -107,6 +107,10 @@ namespace MireLia
                 // The path is read back from the text box, so text typed there after browsing
                 // decides which folder gets converted.
                 Variables.GamePortalPath = Path.GetDirectoryName(TextMELMERENLocation.Text);
+                // Both counters are reset on every click, before either folder is checked, so
+                // pressing Convert again reports only that run.
+                Variables.ThemesConverted = 0;
+                Variables.GamesConfigsConverted = 0;
                 if (!Directory.Exists(Variables.GamePortalPath + "\\Source\\Themes"))
                 {                    
                     DebugLog.Text = "Did you Delete/Rename the Themes folder?\n\n It should be placed here:\n " + Variables.GamePortalPath + "\\Source\\Themes";
@@ -116,9 +120,6 @@ namespace MireLia
                 else
                 {                    
                     DebugLog.Text = "     Theme.ini's converted (out of: " + ThemeList.Items.Count.ToString() + ")";
-                    // The counter is reset on every click, so pressing Convert again reports only
-                    // that run.
-                    Variables.ThemesConverted = 0;
                     // The folder is scanned again instead of reading ThemeList, so themes added
                     // since browsing are converted too and the count can exceed the "out of"
                     // figure.
@@ -133,6 +134,12 @@ namespace MireLia
                         }
                         else if (File.Exists(directory + "\\Theme.ini"))
                         {                            
+                            // The fields are cleared first, so a key absent from this file is
+                            // written empty rather than with the previous theme's value.
+                            Variables.ThemeMainBackColor = Variables.ThemeGameListBackColor = Variables.ThemeGameListFontColor = Variables.ThemeGameListFont =
+                                Variables.ThemeControlsBackColor = Variables.ThemeControlsFontColor = Variables.ThemeControlsFont = Variables.ThemeTipsBackColor =
+                                Variables.ThemeTipsFontColor = Variables.ThemeTipsFont = Variables.ThemeHighScoreBackColor = Variables.ThemeHighScoreFontColor =
+                                Variables.ThemeHighScoreFont = Variables.ThemeCheatBackColor = Variables.ThemeCheatFontColor = Variables.ThemeCheatFont = "";
                             try
                             {
                                 iniFile.Load(directory + "\\Theme.ini"); // Load info from the file
@@ -147,10 +154,8 @@ namespace MireLia
                                         switch (key.Name)
                                         {
                                             case "ThemeMainBackColor":
-                                                // The values live in shared static fields that are
-                                                // never cleared between files, so a key absent from
-                                                // this file keeps the value from the previous theme
-                                                // in the output.
+                                                // The values live in shared static fields, cleared
+                                                // above before each file.
                                                 Variables.ThemeMainBackColor = key.Value;
                                                 break;
                                             case "ThemeGameListBackColor":
@@ -204,14 +209,15 @@ namespace MireLia
                             }
                             catch (Exception ex)
                             {
-                                // A failed load replaces the whole log text, but the XML is still
-                                // written below from whatever values the fields hold.
+                                // A failed load replaces the whole log text, and no XML is written
+                                // for this file.
                                 DebugLog.Text = "Error: " + ex.Message;
+                                continue;
                             }
                             
-                            // The string ThemeSaveFile returns is discarded; a failed save still
-                            // counts as converted.
-                            Functions.ThemeSaveFile(directory + "\\Theme.xml");
+                            // A failed save is logged and not counted as converted.
+                            string saved = Functions.ThemeSaveFile(directory + "\\Theme.xml");
+                            if (saved != "XML file saved successfully.") { DebugLog.Text += "\n" + saved; continue; }
                             Variables.ThemesConverted += 1;
 
                             // Lines are numbered by the running count, e.g. "3: Dark" for the
@@ -228,10 +234,9 @@ namespace MireLia
                 else
                 {                    
                     DebugLog.Text += "\n\n\n     GameConfig.ini's converted (out of: " + GameList.Items.Count.ToString() + ")";
-                    Variables.GamesConfigsConverted = 0;
                     // The game configs go through the same steps as the themes: scan the folder
-                    // again, load each file, match keys by name across all sections, and keep
-                    // values between files.
+                    // again, clear the fields, load each file and match keys by name across all
+                    // sections.
                     foreach (var directory in Directory.GetDirectories(Variables.GamePortalPath + "\\GameConfigs"))
                     {
                         var iniFile = new IniFile(new IniOptions()); // Instance of IniFile
@@ -242,6 +247,8 @@ namespace MireLia
                         }
                         else if (File.Exists(directory + "\\GameConfig.ini"))
                         {                            
+                            Variables.Platform = Variables.GameName = Variables.ExeFile = Variables.Arguments =
+                                Variables.Control1 = Variables.Control2 = Variables.Control3 = Variables.Control4 = "";
                             try
                             {
                                 iniFile.Load(directory + "\\GameConfig.ini");
@@ -282,19 +289,20 @@ namespace MireLia
                             catch (Exception ex)
                             {
                                 DebugLog.Text = "Error: " + ex.Message;
+                                continue;
                             }
                             
-                            Functions.GameConfigSave(directory + "\\GameConfig.xml");
+                            string saved = Functions.GameConfigSave(directory + "\\GameConfig.xml");
+                            if (saved != "XML file saved successfully.") { DebugLog.Text += "\n" + saved; continue; }
                             Variables.GamesConfigsConverted += 1;
 
                             // Shows the GameName value rather than the folder name, so a file
-                            // without that key repeats the previous game's name.
+                            // without that key shows an empty name.
                             DebugLog.Text += "\n" + Variables.GamesConfigsConverted + ": " + Variables.GameName;                                                                                   
                         }
                     }
                 }
-                // Both counters are checked together; one that was skipped this run because its
-                // folder is missing keeps its value from an earlier click.
+                // Both counters are checked together; one whose folder is missing stays at zero.
                 if(Variables.GamesConfigsConverted == 0 && Variables.ThemesConverted == 0)
                 {
                     DebugLog.Text = "\n\n\n\n    No Configs converted...\n\n    Doesn't look like you have any INI files left\n\n\n\n\n  Note: MELMEREN Version 1.2 and newer do not use INI files anymore";

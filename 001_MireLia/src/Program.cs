@@ -7,6 +7,9 @@ namespace MireLia
 {
     static class Program
     {
+        // The library once loaded, so a second request gets the same copy.
+        private static Assembly iniLibrary;
+
         /// <summary>
         /// The main entry point for the application.
         /// </summary>
@@ -23,11 +26,19 @@ namespace MireLia
         }
 
         /// <summary>
-        /// This serves the embedded MadMilkman.Ini.dll for any assembly that fails to resolve,
-        /// without checking args.Name.
+        /// This serves the embedded MadMilkman.Ini.dll when MadMilkman.Ini fails to resolve; any
+        /// other assembly is left to the usual failure.
         /// </summary>
         private static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
+            if (new AssemblyName(args.Name).Name != "MadMilkman.Ini")
+            {
+                return null;
+            }
+            if (iniLibrary != null)
+            {
+                return iniLibrary;
+            }
             // The resource name is the default namespace plus the file name; if it does not match,
             // the stream is null and the load fails as usual.
             using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream("MireLia.MadMilkman.Ini.dll"))
@@ -40,7 +51,8 @@ namespace MireLia
                 // A single Read call is assumed to fill the whole buffer, which holds for a
                 // manifest resource stream kept in memory.
                 stream.Read(assemblyData, 0, assemblyData.Length);
-                return Assembly.Load(assemblyData);
+                iniLibrary = Assembly.Load(assemblyData);
+                return iniLibrary;
             }
         }
     }
