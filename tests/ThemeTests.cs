@@ -55,17 +55,19 @@ namespace Programs.Tests
         public void SavingAsksBeforeOverwritingAndNeedsAName()
         {
             string portal = Portal.New();
-            string defaultTheme = File.ReadAllText(portal + "/Source/Themes/Default/Theme.xml");
             using (var launcher = new GameLauncher())
             using (Form theme = OpenTheme(launcher))
             {
+                Ui.Find<TextBox>(theme, "ThemeNameBox").Text = "Default";
+                Ui.AnswerDialog("Yes");
+                Ui.Click(theme, "SaveThemeButton");
+                string savedTheme = File.ReadAllText(portal + "/Source/Themes/Default/Theme.xml");
                 Ui.AnswerDialog("OK", Color.Red);
                 Ui.Click(theme, "ThemeMainBackColorButton");
-                Ui.Find<TextBox>(theme, "ThemeNameBox").Text = "Default";
                 Ui.AnswerDialog("No");
                 Ui.Click(theme, "SaveThemeButton");
                 Assert.Equal("Theme changes made to: Default", Ui.Find<Label>(theme, "ThemeReplyLabel").Text);
-                Assert.Equal(defaultTheme, File.ReadAllText(portal + "/Source/Themes/Default/Theme.xml"));
+                Assert.Equal(savedTheme, File.ReadAllText(portal + "/Source/Themes/Default/Theme.xml"));
 
                 Ui.Find<TextBox>(theme, "ThemeNameBox").Text = "";
                 Ui.AnswerDialog("OK");
@@ -89,6 +91,9 @@ namespace Programs.Tests
                 Assert.DoesNotContain("Old", Themes(theme));
                 Ui.Click(theme, "DeleteThemeButton");
                 Assert.StartsWith("Failed to Delete Theme: Old", Ui.Find<Label>(theme, "ThemeReplyLabel").Text);
+                Ui.Click(theme, "SaveThemeButton");
+                Assert.Equal("XML file saved successfully.", Ui.Find<Label>(theme, "ThemeReplyLabel").Text);
+                Assert.Contains("Old", Themes(theme));
             }
         }
     }

@@ -486,17 +486,17 @@ namespace PririTo
         public static string ThemeSaveFileXML(string SaveFileOutput)
         {
             //  CHECK IF THEME FOLDER ALREADY EXISTS
+            // Each save asks again: an earlier "Yes" does not carry over.
+            Variables.ThemeSaveFileXMLOverwrite = "No";
             if (File.Exists(Variables.GamePortalPath + @"\Source\Themes\" + SaveFileOutput + @"\Theme.xml"))
                 if (MessageBox.Show("This Theme already exists!" + "\n" + "\n" + "Overwrite the Theme: " + SaveFileOutput + " ?", "Save Theme", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
                 {
-                    // This flag is set here but never cleared in this method. Once it is "Yes",
-                    // later saves in the same session write without asking again.
                     Variables.ThemeSaveFileXMLOverwrite = "Yes";
                 }
             //////////////////////////////////////////////////////
 
             //  CREATE THEME DIRECTORY IF IT DOESN'T EXIST
-            if (!Directory.Exists(Variables.GamePortalPath + @"\Source\Themes\" + SaveFileOutput) || Variables.ThemeSaveFileXMLOverwrite == "Yes")
+            if (!File.Exists(Variables.GamePortalPath + @"\Source\Themes\" + SaveFileOutput + @"\Theme.xml") || Variables.ThemeSaveFileXMLOverwrite == "Yes")
             {
                 // CreateDirectory does nothing if the folder already exists, so it is also safe on
                 // the overwrite path.
@@ -593,7 +593,7 @@ namespace PririTo
             }
             else
             {
-                // This is reached when the folder exists and no overwrite was agreed, for example
+                // This is reached when the theme file exists and no overwrite was agreed, that is
                 // when the user answered No.
                 return ("Theme changes made to: " + SaveFileOutput);
             }

@@ -85,8 +85,6 @@ namespace PririTo
                 MessageBox.Show("Give the Theme a name first.", "Save Theme", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            // Every save asks again before it overwrites a theme.
-            Variables.ThemeSaveFileXMLOverwrite = "No";
             ThemeReplyLabel.Text = Functions.ThemeSaveFileXML(ThemeNameBox.Text);
             ThemeListFill();
         }
