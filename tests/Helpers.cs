@@ -65,7 +65,13 @@ namespace Programs.Tests
                             box.Text = (string)choice;
                         }
                     }
-                    FindButton(form, buttonText).PerformClick();
+                    Button button = FindButton(form, buttonText);
+                    if (button == null)
+                    {
+                        form.Close();
+                        throw new InvalidOperationException("No " + buttonText + " button in the dialog " + form.Text);
+                    }
+                    button.PerformClick();
                     if (next != null)
                     {
                         next();

@@ -44,6 +44,9 @@ namespace Programs.Tests
             using (var launcher = new GameLauncher())
             using (Form config = Open(launcher, "ButtonConfig", "Config"))
             {
+                Ui.Find<TextBox>(config, "textBoxWidth").Text = "MAX";
+                Ui.Click(config, "Apply");
+                Assert.Equal("965", Variables.PortalResolutionWidth);
                 Ui.Find<TextBox>(config, "textBoxWidth").Text = "1000";
                 Ui.Find<TextBox>(config, "textBoxHeight").Text = "700";
                 Ui.Click(config, "Apply");
@@ -123,6 +126,30 @@ namespace Programs.Tests
                 Ui.Click(remove, "RemGameRemGame");
             }
             Assert.False(Directory.Exists(Path.GetDirectoryName(game)));
+        }
+
+        [Fact]
+        public void RemoveGameNeedsAPickedGameThatIsStillThere()
+        {
+            Portal.New();
+            string alpha = Portal.Game("Alpha", "OTHERPLATFORM", "alpha.exe");
+            Portal.Game("Beta", "OTHERPLATFORM", "beta.exe");
+            using (var launcher = new GameLauncher())
+            using (Form remove = Open(launcher, "ButtonGameRemove", "GameRemove"))
+            {
+                Ui.AnswerDialog("OK");
+                Ui.Click(remove, "RemGameRemGame");
+                Assert.True(Directory.Exists(alpha));
+
+                Ui.Find<ListBox>(remove, "GameListRemove").SelectedItem = "Beta";
+                Ui.AnswerDialog("Yes");
+                Ui.Click(remove, "RemGameRemGame");
+                Ui.Find<ListBox>(remove, "GameListRemove").SelectedItem = "Alpha";
+                Ui.Find<ListBox>(remove, "GameListRemove").SelectedItem = "Beta";
+                Ui.AnswerDialog("OK");
+                Ui.Click(remove, "RemGameRemGame");
+            }
+            Assert.True(Directory.Exists(alpha));
         }
 
         [Fact]

@@ -187,6 +187,13 @@ namespace PririTo
                     ConfigPlatformOnOffSEGADreamcast.Image = Properties.Resources.SoundOn;
                     ConfigPlatformOnOffWIN.Image = Properties.Resources.SoundOn;
                     SoundOnOff.Image = Properties.Resources.SoundOn;
+                    SaveOnExitOnOff.Image = Properties.Resources.SoundOff;
+
+                    // Reset the resolution shown, which Apply reads back
+                    textBoxWidth.Text = Variables.PortalResolutionWidth;
+                    textBoxHeight.Text = Variables.PortalResolutionHeight;
+                    trackBarWidth.Value = 965;
+                    trackBarHeight.Value = 645;
 
                     // Confirm reset
                     YeyeConfig.Text = "Config reset to Default";
@@ -1025,15 +1032,19 @@ namespace PririTo
         /// </summary>
         private void Apply_Click(object sender, EventArgs e)
         {
-            // The text boxes are copied into the shared settings before parsing. If parsing throws
-            // below, Variables already holds the unparsed text.
+            // Both text boxes must hold whole numbers. Text such as "MAX" or "abc" is refused
+            // before the shared settings are touched. Typed values skip the slider's range
+            // limits, so any size can be requested.
+            int width, height;
+            if (!int.TryParse(textBoxWidth.Text, out width) || !int.TryParse(textBoxHeight.Text, out height))
+            {
+                YeyeConfig.Text = "Width and Height must be whole numbers";
+                return;
+            }
             Variables.PortalResolutionWidth = textBoxWidth.Text;
             Variables.PortalResolutionHeight = textBoxHeight.Text;
 
-            // Both text boxes must hold whole numbers. Typed text such as "MAX" or "abc" makes
-            // Convert.ToInt32 throw FormatException, and this handler has no catch. Typed values
-            // skip the slider's range limits, so any size can be requested.
-            GameLauncher.instance.Size = new System.Drawing.Size(Convert.ToInt32(Variables.PortalResolutionWidth), Convert.ToInt32(Variables.PortalResolutionHeight));
+            GameLauncher.instance.Size = new System.Drawing.Size(width, height);
         }
 
         private void SaveOnExitOnOff_Click(object sender, EventArgs e)

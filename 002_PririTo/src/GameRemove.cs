@@ -68,6 +68,9 @@ namespace PririTo
 
 				}
 			}
+			// The loads above leave the last game's name set; until a game is picked, Remove
+			// must see none.
+			Variables.RemoveGameName = "DefaultRemove1";
 
 			// When no folder has a config file, the list stays empty and this message is shown in
 			// place of game details.
@@ -83,8 +86,7 @@ namespace PririTo
 		/// game name matches. After the loop, Variables.RemoveGameName, RemovePlatform,
 		/// RemoveExeFile, RemoveArguments and RemoveGameConfigFolder describe that game, and the
 		/// remove button reads them from there. If two folders hold the same game name, the first
-		/// one enumerated wins. If none matches, the values of the last folder with a config file
-		/// are left in place.
+		/// one enumerated wins. If none matches, no game is targeted.
 		/// </summary>
 		private void GameListRemove_SelectedIndexChanged(object sender, System.EventArgs e)
 		{	
@@ -273,6 +275,12 @@ namespace PririTo
 	
 				}//end of if loop for if xml file exisits
 			}
+			// No folder holds the selected game any more (it was removed), so none is targeted.
+			if (Variables.RemoveGameName != tIndex)
+			{
+				Variables.RemoveGameName = "DefaultRemove1";
+				RemoveGameTextInfo.Text = "";
+			}
 		}//end of sub
 
 		private void RemGameRemGame_Click(object sender, System.EventArgs e)
@@ -298,9 +306,9 @@ namespace PririTo
 						try
 						{
 							// The launcher's game picture is disposed and replaced before the
-							// config folder is deleted. This runs inside the try, so if it throws
-							// (for example, with no image set), the folder delete is skipped and
-							// the error text is shown instead.
+							// config folder is deleted. This runs inside the try, so if it throws,
+							// the folder delete is skipped, the error text is shown instead and
+							// the platform's files are kept.
 							GameLauncher.instance.MELMERENGamePicChange.Image.Dispose();
 							GameLauncher.instance.MELMERENGamePicChange.Image = PririTo.Properties.Resources.PickaGame;
 							// The recursive delete removes the whole config folder and everything
@@ -312,6 +320,10 @@ namespace PririTo
 						{
 							RemoveGameTextInfo.Text = RemoveGameTextInfo.Text + "\n\nError deleting GameConfig folder: GameConfigs\\" + Variables.RemoveGameConfigFolder;
 							RemoveGameTextInfo.Text = RemoveGameTextInfo.Text + "\n(Error: " + u.Message  + ")";
+							RemGameErrorLabel.Text = "";
+							RemGameRemGame.Text = "Error";
+							RemGameRemGame.BackColor = Color.Red;
+							return;
 						};
 										
 						// From here on, deletes are not wrapped in a try. The file and folder
@@ -528,9 +540,9 @@ namespace PririTo
 							RemoveGameTextInfo.Text = RemoveGameTextInfo.Text + "\n\nPlatform '" + Variables.RemovePlatform + "' is completely outside of MELMEREN so not deleting more files";
 						}//end of if loop for removegame
 
-						// Clearing the label here also wipes any "Directory folder missing"
-						// message set by the DOS or WIN branch above.
-						RemGameErrorLabel.Text = "";
+						// Only the progress text is cleared; a "Directory folder missing" message
+						// set by the DOS or WIN branch above stays.
+						if (RemGameErrorLabel.Text == "Removing game...") { RemGameErrorLabel.Text = ""; }
 						RemGameRemGame.Text = "Game Removed";
 						RemGameRemGame.BackColor = Color.ForestGreen;
 					

@@ -626,7 +626,7 @@ namespace PririTo
             }
             else
             {
-                HowToWebAmiga.DocumentText = "<center><BR><BR><BR><BR><BR><BR><B><H2>Failed to load file:</B></H2><BR>" + Variables.GamePortalPath + "\\Source\\HowTo\\folder.htm</center>";
+                HowToWebFolder.DocumentText = "<center><BR><BR><BR><BR><BR><BR><B><H2>Failed to load file:</B></H2><BR>" + Variables.GamePortalPath + "\\Source\\HowTo\\folder.htm</center>";
             }
 
             if (File.Exists(Variables.GamePortalPath + "\\Source\\HowTo\\sound.htm"))
@@ -637,7 +637,7 @@ namespace PririTo
             }
             else
             {
-                HowToWebAmiga.DocumentText = "<center><BR><BR><BR><BR><BR><BR><B><H2>Failed to load file:</B></H2><BR>" + Variables.GamePortalPath + "\\Source\\HowTo\\sound.htm</center>";
+                HowToWebSound.DocumentText = "<center><BR><BR><BR><BR><BR><BR><B><H2>Failed to load file:</B></H2><BR>" + Variables.GamePortalPath + "\\Source\\HowTo\\sound.htm</center>";
             }
 
             if (File.Exists(Variables.GamePortalPath + "\\Source\\HowTo\\amiga.htm"))
