@@ -217,7 +217,11 @@ namespace MireLia
                             
                             // A failed save is logged and not counted as converted.
                             string saved = Functions.ThemeSaveFile(directory + "\\Theme.xml");
-                            if (saved != "XML file saved successfully.") { DebugLog.Text += "\n" + saved; continue; }
+                            if (saved != "XML file saved successfully.")
+                            {
+                                DebugLog.Text += "\n" + saved;
+                                continue;
+                            }
                             Variables.ThemesConverted += 1;
 
                             // Lines are numbered by the running count, e.g. "3: Dark" for the
@@ -293,7 +297,11 @@ namespace MireLia
                             }
                             
                             string saved = Functions.GameConfigSave(directory + "\\GameConfig.xml");
-                            if (saved != "XML file saved successfully.") { DebugLog.Text += "\n" + saved; continue; }
+                            if (saved != "XML file saved successfully.")
+                            {
+                                DebugLog.Text += "\n" + saved;
+                                continue;
+                            }
                             Variables.GamesConfigsConverted += 1;
 
                             // Shows the GameName value rather than the folder name, so a file
