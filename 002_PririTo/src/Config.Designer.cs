@@ -66,7 +66,7 @@ namespace PririTo
             this.ConfigPlatformOnOffSNES = new System.Windows.Forms.PictureBox();
             this.ConfigPlatformSNES = new System.Windows.Forms.PictureBox();
             this.ConfigLinkMesen = new System.Windows.Forms.LinkLabel();
-            this.ConfigLinkSnex9x = new System.Windows.Forms.LinkLabel();
+            this.ConfigLinkSnes9x = new System.Windows.Forms.LinkLabel();
             this.ConfigPlatformSEGAGenesis = new System.Windows.Forms.PictureBox();
             this.ConfigPlatformOnOffSEGAGenesis = new System.Windows.Forms.PictureBox();
             this.ConfigPlatformOnOffSEGADreamcast = new System.Windows.Forms.PictureBox();
@@ -352,7 +352,7 @@ namespace PririTo
             this.ConfigPlatformOnOffAtari.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
             this.ConfigPlatformOnOffAtari.TabIndex = 49;
             this.ConfigPlatformOnOffAtari.TabStop = false;
-            this.ConfigPlatformOnOffAtari.Click += new System.EventHandler(this.PlatformOnOffAtari_Click);
+            this.ConfigPlatformOnOffAtari.Click += new System.EventHandler(this.ConfigPlatformOnOffAtari_Click);
             // 
             // ConfigPicPlatforms
             // 
@@ -598,21 +598,21 @@ namespace PririTo
             this.ConfigLinkMesen.MouseLeave += new System.EventHandler(this.ConfigLinkMesen_MouseLeave);
             this.ConfigLinkMesen.MouseHover += new System.EventHandler(this.ConfigLinkMesen_MouseHover);
             // 
-            // ConfigLinkSnex9x
+            // ConfigLinkSnes9x
             // 
-            this.ConfigLinkSnex9x.AutoSize = true;
-            this.ConfigLinkSnex9x.BackColor = System.Drawing.Color.Transparent;
-            this.ConfigLinkSnex9x.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold);
-            this.ConfigLinkSnex9x.LinkColor = System.Drawing.Color.RoyalBlue;
-            this.ConfigLinkSnex9x.Location = new System.Drawing.Point(308, 393);
-            this.ConfigLinkSnex9x.Name = "ConfigLinkSnex9x";
-            this.ConfigLinkSnex9x.Size = new System.Drawing.Size(90, 25);
-            this.ConfigLinkSnex9x.TabIndex = 68;
-            this.ConfigLinkSnex9x.TabStop = true;
-            this.ConfigLinkSnex9x.Text = "Snes9x";
-            this.ConfigLinkSnex9x.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ConfigLinkSnex9x_LinkClicked);
-            this.ConfigLinkSnex9x.MouseLeave += new System.EventHandler(this.ConfigLinkSnex9x_MouseLeave);
-            this.ConfigLinkSnex9x.MouseHover += new System.EventHandler(this.ConfigLinkSnex9x_MouseHover);
+            this.ConfigLinkSnes9x.AutoSize = true;
+            this.ConfigLinkSnes9x.BackColor = System.Drawing.Color.Transparent;
+            this.ConfigLinkSnes9x.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold);
+            this.ConfigLinkSnes9x.LinkColor = System.Drawing.Color.RoyalBlue;
+            this.ConfigLinkSnes9x.Location = new System.Drawing.Point(308, 393);
+            this.ConfigLinkSnes9x.Name = "ConfigLinkSnes9x";
+            this.ConfigLinkSnes9x.Size = new System.Drawing.Size(90, 25);
+            this.ConfigLinkSnes9x.TabIndex = 68;
+            this.ConfigLinkSnes9x.TabStop = true;
+            this.ConfigLinkSnes9x.Text = "Snes9x";
+            this.ConfigLinkSnes9x.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.ConfigLinkSnes9x_LinkClicked);
+            this.ConfigLinkSnes9x.MouseLeave += new System.EventHandler(this.ConfigLinkSnes9x_MouseLeave);
+            this.ConfigLinkSnes9x.MouseHover += new System.EventHandler(this.ConfigLinkSnes9x_MouseHover);
             // 
             // ConfigPlatformSEGAGenesis
             // 
@@ -846,7 +846,7 @@ namespace PririTo
             this.Controls.Add(this.ConfigPlatformOnOffSEGADreamcast);
             this.Controls.Add(this.ConfigPlatformOnOffSEGAGenesis);
             this.Controls.Add(this.ConfigPlatformSEGAGenesis);
-            this.Controls.Add(this.ConfigLinkSnex9x);
+            this.Controls.Add(this.ConfigLinkSnes9x);
             this.Controls.Add(this.ConfigLinkMesen);
             this.Controls.Add(this.ConfigPlatformSNES);
             this.Controls.Add(this.ConfigPlatformOnOffSNES);
@@ -969,7 +969,7 @@ namespace PririTo
         private System.Windows.Forms.PictureBox ConfigPlatformOnOffSNES;
         private System.Windows.Forms.PictureBox ConfigPlatformSNES;
         private System.Windows.Forms.LinkLabel ConfigLinkMesen;
-        private System.Windows.Forms.LinkLabel ConfigLinkSnex9x;
+        private System.Windows.Forms.LinkLabel ConfigLinkSnes9x;
         private System.Windows.Forms.PictureBox ConfigPlatformSEGAGenesis;
         private System.Windows.Forms.PictureBox ConfigPlatformOnOffSEGAGenesis;
         private System.Windows.Forms.PictureBox ConfigPlatformOnOffSEGADreamcast;

@@ -77,18 +77,13 @@ namespace PririTo
                 SaveOnExitOnOff.Image = Properties.Resources.SoundOn;
             }
 
-            // Get height and width size
-            string a = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width.ToString();
-            // Screen bounds are read once at construction. Moving to another monitor later does
-            // not change the slider limits.
-            string b = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height.ToString();
-
             // Set width
             trackBarWidth.Minimum = 965;
             // Maximum follows the primary screen only, so on a 1920-pixel-wide display the slider
             // spans 965..1920. If the screen is narrower than 965, Maximum is raised to match
-            // Minimum and the slider can only sit at 965.
-            trackBarWidth.Maximum = Convert.ToInt32(a);
+            // Minimum and the slider can only sit at 965. Screen bounds are read once at
+            // construction. Moving to another monitor later does not change the slider limits.
+            trackBarWidth.Maximum = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width;
             // The text box shows the raw stored value, which can be "MAX", while the slider below
             // needs a number. The two can therefore disagree until the slider is moved.
             textBoxWidth.Text = Variables.PortalResolutionWidth;
@@ -110,9 +105,7 @@ namespace PririTo
 
             // Set height
             trackBarHeight.Minimum = 645;
-            // The screen height was turned into a string above and is parsed back here. It always
-            // parses, because it came from an int.
-            trackBarHeight.Maximum = Convert.ToInt32(b);
+            trackBarHeight.Maximum = System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height;
             textBoxHeight.Text = Variables.PortalResolutionHeight;
 
             // When the height is "MAX", the slider is parked just above its minimum, and the text
@@ -255,11 +248,7 @@ namespace PririTo
             }
             Functions.PortalConfigSaveXML();
         }
-        /// <summary>
-        /// This handler's name lacks the Config prefix, but the designer wires
-        /// ConfigPlatformOnOffAtari.Click to it, so rename both together.
-        /// </summary>
-        private void PlatformOnOffAtari_Click(object sender, EventArgs e)
+        private void ConfigPlatformOnOffAtari_Click(object sender, EventArgs e)
         {
             if (Variables.PlatformOnOffAtari == "OFF")
             {
@@ -647,9 +636,8 @@ namespace PririTo
             System.Diagnostics.Process.Start(Variables.Mesen);
         }
 
-        private void ConfigLinkSnex9x_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
+        private void ConfigLinkSnes9x_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // The control name is spelled Snex9x, but it opens Variables.Snes9x.
             System.Diagnostics.Process.Start(Variables.Snes9x);
         }
 
@@ -951,13 +939,13 @@ namespace PririTo
             YeyeConfig.Text = "Yeye, just let me play!";
         }
 
-        private void ConfigLinkSnex9x_MouseHover(object sender, EventArgs e)
+        private void ConfigLinkSnes9x_MouseHover(object sender, EventArgs e)
         {
             Cursor = Cursors.Hand;
             YeyeConfig.Text = "Super Nintendo Emulator download";
         }
 
-        private void ConfigLinkSnex9x_MouseLeave(object sender, EventArgs e)
+        private void ConfigLinkSnes9x_MouseLeave(object sender, EventArgs e)
         {
             Cursor = Cursors.Default;
             YeyeConfig.Text = "Yeye, just let me play!";
