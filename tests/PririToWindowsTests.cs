@@ -195,12 +195,12 @@ namespace Programs.Tests
                 }
                 using (Form changeLog = Open(launcher, "ButtonChangeLog", "ChangeLog"))
                 {
-                    Assert.Equal(File.ReadAllText(portal + "/Source/Changelog.txt"), Ui.Find<RichTextBox>(changeLog, "ChagelogTextbox").Text);
+                    Assert.Equal(File.ReadAllText(portal + "/Source/Changelog.txt"), Ui.Find<RichTextBox>(changeLog, "ChangelogTextbox").Text);
                 }
                 File.Delete(portal + "/Source/Changelog.txt");
                 using (Form changeLog = Open(launcher, "ButtonChangeLog", "ChangeLog"))
                 {
-                    Assert.Contains("File is missing", Ui.Find<RichTextBox>(changeLog, "ChagelogTextbox").Text);
+                    Assert.Contains("File is missing", Ui.Find<RichTextBox>(changeLog, "ChangelogTextbox").Text);
                 }
             }
         }

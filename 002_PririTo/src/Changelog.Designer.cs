@@ -12,7 +12,7 @@ namespace PririTo
         private System.Windows.Forms.PictureBox ChangeLogOutlineL;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.PictureBox ChangelogLogoPic;
-        private System.Windows.Forms.RichTextBox ChagelogTextbox;
+        private System.Windows.Forms.RichTextBox ChangelogTextbox;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -42,7 +42,7 @@ namespace PririTo
             this.ChangeLogOutlineL = new System.Windows.Forms.PictureBox();
             this.button1 = new System.Windows.Forms.Button();
             this.ChangelogLogoPic = new System.Windows.Forms.PictureBox();
-            this.ChagelogTextbox = new System.Windows.Forms.RichTextBox();
+            this.ChangelogTextbox = new System.Windows.Forms.RichTextBox();
             ((System.ComponentModel.ISupportInitialize)(this.ChangeLogOutlineR)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChangeLogOutlineB)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ChangeLogOutlineT)).BeginInit();
@@ -116,18 +116,18 @@ namespace PririTo
             this.ChangelogLogoPic.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ChangelogLogoPic_MouseMove);
             this.ChangelogLogoPic.MouseUp += new System.Windows.Forms.MouseEventHandler(this.ChangelogLogoPic_MouseUp);
             // 
-            // ChagelogTextbox
+            // ChangelogTextbox
             // 
-            this.ChagelogTextbox.BackColor = System.Drawing.Color.Black;
-            this.ChagelogTextbox.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.ChagelogTextbox.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ChagelogTextbox.ForeColor = System.Drawing.Color.White;
-            this.ChagelogTextbox.Location = new System.Drawing.Point(8, 134);
-            this.ChagelogTextbox.Name = "ChagelogTextbox";
-            this.ChagelogTextbox.ReadOnly = true;
-            this.ChagelogTextbox.Size = new System.Drawing.Size(950, 478);
-            this.ChagelogTextbox.TabIndex = 13;
-            this.ChagelogTextbox.Text = "ChangeLog Loading...";
+            this.ChangelogTextbox.BackColor = System.Drawing.Color.Black;
+            this.ChangelogTextbox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.ChangelogTextbox.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ChangelogTextbox.ForeColor = System.Drawing.Color.White;
+            this.ChangelogTextbox.Location = new System.Drawing.Point(8, 134);
+            this.ChangelogTextbox.Name = "ChangelogTextbox";
+            this.ChangelogTextbox.ReadOnly = true;
+            this.ChangelogTextbox.Size = new System.Drawing.Size(950, 478);
+            this.ChangelogTextbox.TabIndex = 13;
+            this.ChangelogTextbox.Text = "ChangeLog Loading...";
             // 
             // ChangeLog
             // 
@@ -141,7 +141,7 @@ namespace PririTo
             this.Controls.Add(this.ChangeLogOutlineT);
             this.Controls.Add(this.ChangeLogOutlineL);
             this.Controls.Add(this.ChangelogLogoPic);
-            this.Controls.Add(this.ChagelogTextbox);
+            this.Controls.Add(this.ChangelogTextbox);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "ChangeLog";

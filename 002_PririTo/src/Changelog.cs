@@ -16,8 +16,8 @@ namespace PririTo
             // Theme colours replace the designer's black and white, so they must be set after
             // InitializeComponent.
             BackColor = ColorTranslator.FromHtml(Variables.ThemeMainBackColor);
-            ChagelogTextbox.BackColor = ColorTranslator.FromHtml(Variables.ThemeGameListBackColor);
-            ChagelogTextbox.ForeColor = ColorTranslator.FromHtml(Variables.ThemeGameListFontColor);
+            ChangelogTextbox.BackColor = ColorTranslator.FromHtml(Variables.ThemeGameListBackColor);
+            ChangelogTextbox.ForeColor = ColorTranslator.FromHtml(Variables.ThemeGameListFontColor);
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -33,12 +33,12 @@ namespace PririTo
             {
                 using (StreamReader reader = new StreamReader(Variables.GamePortalPath + @"\Source\Changelog.txt"))
                 {
-                    ChagelogTextbox.Text = reader.ReadToEnd();
+                    ChangelogTextbox.Text = reader.ReadToEnd();
                 }
             }
             else
             {
-                ChagelogTextbox.Text = "\n\n\n\n\n\n\tSystem Message:\n\n\n\nOhhh noes! File is missing:\n"
+                ChangelogTextbox.Text = "\n\n\n\n\n\n\tSystem Message:\n\n\n\nOhhh noes! File is missing:\n"
                     + Variables.GamePortalPath + @"\Source\Changelog.txt" + "\n\n\n Did you mess with my files?";
             }
         }
