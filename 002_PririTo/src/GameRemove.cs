@@ -90,7 +90,7 @@ namespace PririTo
 		/// </summary>
 		private void GameListRemove_SelectedIndexChanged(object sender, System.EventArgs e)
 		{	
-			string tIndex = (string)GameListRemove.SelectedItem; //get selection
+			string selectedGame = (string)GameListRemove.SelectedItem; //get selection
 			
 
             string[] subdirs = Directory.GetDirectories(Variables.GamePortalPath + @"\GameConfigs");
@@ -271,12 +271,12 @@ namespace PririTo
 					}//end of if loop for removegame
 			
 					// Stop at the selected game
-					if (Variables.RemoveGameName == tIndex) { break; }
+					if (Variables.RemoveGameName == selectedGame) { break; }
 	
 				}//end of if loop for if xml file exisits
 			}
 			// No folder holds the selected game any more (it was removed), so none is targeted.
-			if (Variables.RemoveGameName != tIndex)
+			if (Variables.RemoveGameName != selectedGame)
 			{
 				Variables.RemoveGameName = "DefaultRemove1";
 				RemoveGameTextInfo.Text = "";
