@@ -360,40 +360,38 @@ namespace MireLia
         {
             try
             {
-                // The object made here is thrown away at once and has no effect on the output.
-                new XMLConfigData();
                 XmlDocument xmlDoc = new XmlDocument();
-                XmlElement GameElement = xmlDoc.CreateElement("GameConfig");
+                XmlElement gameConfigElement = xmlDoc.CreateElement("GameConfig");
 
-                XmlElement nameElement1 = xmlDoc.CreateElement("GameName");
+                XmlElement gameNameElement = xmlDoc.CreateElement("GameName");
                 // A null field leaves the element empty instead of leaving it out, so all eight
                 // elements always appear.
-                nameElement1.InnerText = Variables.GameName;
-                GameElement.AppendChild(nameElement1);
-                XmlElement nameElement2 = xmlDoc.CreateElement("Platform");
-                nameElement2.InnerText = Variables.Platform;
-                GameElement.AppendChild(nameElement2);
-                XmlElement nameElement3 = xmlDoc.CreateElement("ExeFile");
-                nameElement3.InnerText = Variables.ExeFile;
-                GameElement.AppendChild(nameElement3);
-                XmlElement nameElement4 = xmlDoc.CreateElement("Arguments");
-                nameElement4.InnerText = Variables.Arguments;
-                GameElement.AppendChild(nameElement4);
-                XmlElement nameElement5 = xmlDoc.CreateElement("Control1");
-                nameElement5.InnerText = Variables.Control1;
-                GameElement.AppendChild(nameElement5);
-                XmlElement nameElement6 = xmlDoc.CreateElement("Control2");
-                nameElement6.InnerText = Variables.Control2;
-                GameElement.AppendChild(nameElement6);
-                XmlElement nameElement7 = xmlDoc.CreateElement("Control3");
-                nameElement7.InnerText = Variables.Control3;
-                GameElement.AppendChild(nameElement7);
-                XmlElement nameElement8 = xmlDoc.CreateElement("Control4");
-                nameElement8.InnerText = Variables.Control4;
-                GameElement.AppendChild(nameElement8);
+                gameNameElement.InnerText = Variables.GameName;
+                gameConfigElement.AppendChild(gameNameElement);
+                XmlElement gamePlatformElement = xmlDoc.CreateElement("Platform");
+                gamePlatformElement.InnerText = Variables.Platform;
+                gameConfigElement.AppendChild(gamePlatformElement);
+                XmlElement gameExeElement = xmlDoc.CreateElement("ExeFile");
+                gameExeElement.InnerText = Variables.ExeFile;
+                gameConfigElement.AppendChild(gameExeElement);
+                XmlElement gameArgumentElement = xmlDoc.CreateElement("Arguments");
+                gameArgumentElement.InnerText = Variables.Arguments;
+                gameConfigElement.AppendChild(gameArgumentElement);
+                XmlElement gameControl1Element = xmlDoc.CreateElement("Control1");
+                gameControl1Element.InnerText = Variables.Control1;
+                gameConfigElement.AppendChild(gameControl1Element);
+                XmlElement gameControl2Element = xmlDoc.CreateElement("Control2");
+                gameControl2Element.InnerText = Variables.Control2;
+                gameConfigElement.AppendChild(gameControl2Element);
+                XmlElement gameControl3Element = xmlDoc.CreateElement("Control3");
+                gameControl3Element.InnerText = Variables.Control3;
+                gameConfigElement.AppendChild(gameControl3Element);
+                XmlElement gameControl4Element = xmlDoc.CreateElement("Control4");
+                gameControl4Element.InnerText = Variables.Control4;
+                gameConfigElement.AppendChild(gameControl4Element);
                 // The root element is added only after its children are filled, because an
                 // XmlDocument accepts just one root.
-                xmlDoc.AppendChild(GameElement);
+                xmlDoc.AppendChild(gameConfigElement);
                 xmlDoc.Save(SaveFileOutput);                
 
                 return "XML file saved successfully.";
@@ -412,60 +410,59 @@ namespace MireLia
         {
             try
             {
-                new XMLConfigData();
                 XmlDocument xmlDoc = new XmlDocument();
-                XmlElement GameElement = xmlDoc.CreateElement("Theme");
+                XmlElement ThemeElement = xmlDoc.CreateElement("Theme");
 
-                XmlElement nameElement1 = xmlDoc.CreateElement("ThemeMainBackColor");
-                nameElement1.InnerText = Variables.ThemeMainBackColor;
-                GameElement.AppendChild(nameElement1);
-                XmlElement nameElement2 = xmlDoc.CreateElement("ThemeGameListBackColor");
-                nameElement2.InnerText = Variables.ThemeGameListBackColor;
-                GameElement.AppendChild(nameElement2);
-                XmlElement nameElement3 = xmlDoc.CreateElement("ThemeGameListFontColor");
-                nameElement3.InnerText = Variables.ThemeGameListFontColor;
-                GameElement.AppendChild(nameElement3);
-                XmlElement nameElement4 = xmlDoc.CreateElement("ThemeGameListFont");
-                nameElement4.InnerText = Variables.ThemeGameListFont;
-                GameElement.AppendChild(nameElement4);
-                XmlElement nameElement5 = xmlDoc.CreateElement("ThemeControlsBackColor");
-                nameElement5.InnerText = Variables.ThemeControlsBackColor;
-                GameElement.AppendChild(nameElement5);
-                XmlElement nameElement6 = xmlDoc.CreateElement("ThemeControlsFontColor");
-                nameElement6.InnerText = Variables.ThemeControlsFontColor;
-                GameElement.AppendChild(nameElement6);
-                XmlElement nameElement7 = xmlDoc.CreateElement("ThemeControlsFont");
-                nameElement7.InnerText = Variables.ThemeControlsFont;
-                GameElement.AppendChild(nameElement7);
-                XmlElement nameElement8 = xmlDoc.CreateElement("ThemeTipsBackColor");
-                nameElement8.InnerText = Variables.ThemeTipsBackColor;
-                GameElement.AppendChild(nameElement8);
-                XmlElement nameElement9 = xmlDoc.CreateElement("ThemeTipsFontColor");
-                nameElement9.InnerText = Variables.ThemeTipsFontColor;
-                GameElement.AppendChild(nameElement9);
-                XmlElement nameElement10 = xmlDoc.CreateElement("ThemeTipsFont");
-                nameElement10.InnerText = Variables.ThemeTipsFont;
-                GameElement.AppendChild(nameElement10);
-                XmlElement nameElement11 = xmlDoc.CreateElement("ThemeHighScoreBackColor");
-                nameElement11.InnerText = Variables.ThemeHighScoreBackColor;
-                GameElement.AppendChild(nameElement11);
-                XmlElement nameElement12 = xmlDoc.CreateElement("ThemeHighScoreFontColor");
-                nameElement12.InnerText = Variables.ThemeHighScoreFontColor;
-                GameElement.AppendChild(nameElement12);
-                XmlElement nameElement13 = xmlDoc.CreateElement("ThemeHighScoreFont");
-                nameElement13.InnerText = Variables.ThemeHighScoreFont;
-                GameElement.AppendChild(nameElement13);
-                XmlElement nameElement14 = xmlDoc.CreateElement("ThemeCheatBackColor");
-                nameElement14.InnerText = Variables.ThemeCheatBackColor;
-                GameElement.AppendChild(nameElement14);
-                XmlElement nameElement15 = xmlDoc.CreateElement("ThemeCheatFontColor");
-                nameElement15.InnerText = Variables.ThemeCheatFontColor;
-                GameElement.AppendChild(nameElement15);
-                XmlElement nameElement16 = xmlDoc.CreateElement("ThemeCheatFont");
-                nameElement16.InnerText = Variables.ThemeCheatFont;
-                GameElement.AppendChild(nameElement16);
+                XmlElement ThemeMainBackColorElement = xmlDoc.CreateElement("ThemeMainBackColor");
+                ThemeMainBackColorElement.InnerText = Variables.ThemeMainBackColor;
+                ThemeElement.AppendChild(ThemeMainBackColorElement);
+                XmlElement ThemeGameListBackColorElement = xmlDoc.CreateElement("ThemeGameListBackColor");
+                ThemeGameListBackColorElement.InnerText = Variables.ThemeGameListBackColor;
+                ThemeElement.AppendChild(ThemeGameListBackColorElement);
+                XmlElement ThemeGameListFontColorElement = xmlDoc.CreateElement("ThemeGameListFontColor");
+                ThemeGameListFontColorElement.InnerText = Variables.ThemeGameListFontColor;
+                ThemeElement.AppendChild(ThemeGameListFontColorElement);
+                XmlElement ThemeGameListFontElement = xmlDoc.CreateElement("ThemeGameListFont");
+                ThemeGameListFontElement.InnerText = Variables.ThemeGameListFont;
+                ThemeElement.AppendChild(ThemeGameListFontElement);
+                XmlElement ThemeControlsBackColorElement = xmlDoc.CreateElement("ThemeControlsBackColor");
+                ThemeControlsBackColorElement.InnerText = Variables.ThemeControlsBackColor;
+                ThemeElement.AppendChild(ThemeControlsBackColorElement);
+                XmlElement ThemeControlsFontColorElement = xmlDoc.CreateElement("ThemeControlsFontColor");
+                ThemeControlsFontColorElement.InnerText = Variables.ThemeControlsFontColor;
+                ThemeElement.AppendChild(ThemeControlsFontColorElement);
+                XmlElement ThemeControlsFontElement = xmlDoc.CreateElement("ThemeControlsFont");
+                ThemeControlsFontElement.InnerText = Variables.ThemeControlsFont;
+                ThemeElement.AppendChild(ThemeControlsFontElement);
+                XmlElement ThemeTipsBackColorElement = xmlDoc.CreateElement("ThemeTipsBackColor");
+                ThemeTipsBackColorElement.InnerText = Variables.ThemeTipsBackColor;
+                ThemeElement.AppendChild(ThemeTipsBackColorElement);
+                XmlElement ThemeTipsFontColorElement = xmlDoc.CreateElement("ThemeTipsFontColor");
+                ThemeTipsFontColorElement.InnerText = Variables.ThemeTipsFontColor;
+                ThemeElement.AppendChild(ThemeTipsFontColorElement);
+                XmlElement ThemeTipsFontElement = xmlDoc.CreateElement("ThemeTipsFont");
+                ThemeTipsFontElement.InnerText = Variables.ThemeTipsFont;
+                ThemeElement.AppendChild(ThemeTipsFontElement);
+                XmlElement ThemeHighScoreBackColorElement = xmlDoc.CreateElement("ThemeHighScoreBackColor");
+                ThemeHighScoreBackColorElement.InnerText = Variables.ThemeHighScoreBackColor;
+                ThemeElement.AppendChild(ThemeHighScoreBackColorElement);
+                XmlElement ThemeHighScoreFontColorElement = xmlDoc.CreateElement("ThemeHighScoreFontColor");
+                ThemeHighScoreFontColorElement.InnerText = Variables.ThemeHighScoreFontColor;
+                ThemeElement.AppendChild(ThemeHighScoreFontColorElement);
+                XmlElement ThemeHighScoreFontElement = xmlDoc.CreateElement("ThemeHighScoreFont");
+                ThemeHighScoreFontElement.InnerText = Variables.ThemeHighScoreFont;
+                ThemeElement.AppendChild(ThemeHighScoreFontElement);
+                XmlElement ThemeCheatBackColorElement = xmlDoc.CreateElement("ThemeCheatBackColor");
+                ThemeCheatBackColorElement.InnerText = Variables.ThemeCheatBackColor;
+                ThemeElement.AppendChild(ThemeCheatBackColorElement);
+                XmlElement ThemeCheatFontColorElement = xmlDoc.CreateElement("ThemeCheatFontColor");
+                ThemeCheatFontColorElement.InnerText = Variables.ThemeCheatFontColor;
+                ThemeElement.AppendChild(ThemeCheatFontColorElement);
+                XmlElement ThemeCheatFontElement = xmlDoc.CreateElement("ThemeCheatFont");
+                ThemeCheatFontElement.InnerText = Variables.ThemeCheatFont;
+                ThemeElement.AppendChild(ThemeCheatFontElement);
 
-                xmlDoc.AppendChild(GameElement);
+                xmlDoc.AppendChild(ThemeElement);
                 xmlDoc.Save(SaveFileOutput);                
 
                 return "XML file saved successfully.";

@@ -96,8 +96,6 @@ namespace PririTo
         {
             try
             {
-                XMLConfigData XMLConfigDataName = new XMLConfigData();
-
                 XmlDocument PortalConfigDoc = new XmlDocument();
 
                 XmlElement PortalConfigElement = PortalConfigDoc.CreateElement("PortalConfig");
@@ -208,7 +206,6 @@ namespace PririTo
 
                     var node = doc.SelectSingleNode("GameConfig");
 
-                    XMLConfigData XMLConfigDataName = new XMLConfigData();
                     // The platform is upper-cased before the alias checks, so "amiga", "Amiga" and
                     // "AMIGA" all match the same case below.
                     Variables.RemovePlatform = node.SelectSingleNode("Platform").InnerText.ToUpper();
@@ -292,7 +289,6 @@ namespace PririTo
 
                     var node = doc.SelectSingleNode("GameConfig");
 
-                    XMLConfigData XMLConfigDataName = new XMLConfigData();
                     // This branch fills the launch fields used to run a game. The "REMOVE" branch
                     // above fills only the Remove* fields, so the two never overwrite each other.
                     Variables.Platform = node.SelectSingleNode("Platform").InnerText.ToUpper();
@@ -381,8 +377,6 @@ namespace PririTo
         {
             try
             {
-                XMLConfigData XMLConfigDataName = new XMLConfigData();
-
                 XmlDocument gameConfigDoc = new XmlDocument();
 
                 XmlElement gameConfigElement = gameConfigDoc.CreateElement("GameConfig");
@@ -509,8 +503,6 @@ namespace PririTo
 
                 try
                 {
-                    XMLConfigData XMLConfigDataName = new XMLConfigData();
-
                     XmlDocument ThemeDoc = new XmlDocument();
 
                     XmlElement ThemeElement = ThemeDoc.CreateElement("Theme");
@@ -839,8 +831,6 @@ namespace PririTo
         {
             try
             {
-                XMLConfigData XMLConfigDataName = new XMLConfigData();
-
                 XmlDocument gameConfigDoc = new XmlDocument();
 
                 XmlElement gameConfigElement = gameConfigDoc.CreateElement("GameConfig");
